@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-using Com.Island.u3d.emoji;
 
 /// <summary>
 /// Screen controller for boss-challenge stages. Load_Level_Boss must run before any

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using draritor;
 using GLOBALDEFINE;
 
 public partial class Upgrades_Shop : MonoBehaviour 

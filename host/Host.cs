@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityStandardAssets.CrossPlatformInput;
+
+/// <summary>
+/// The engine's part, driven by typed commands: scenes, button presses, animation events,
+/// triggers, joystick axes, frames, and a print of the UI and of the saved preferences.
+/// </summary>
+public class Host
+{
+	const string Help = @"commands:
+  load <scene>                 load a scene (" + "{0}" + @")
+  press <handler>[#n] [args]   press a button: the scene's button for that handler (n-th of several),
+                               else a public method of a component in the scene
+  event <object>[#n] <method> [args]   animation event: the method on the object's components
+  trigger <object>[#n] <tag|object>    OnTriggerEnter2D on the object, from a collider of that tag or object
+  axis <Horizontal|Vertical> <value>   set a joystick axis (-1..1)
+  run <frames> | wait <seconds>        run frames (" + "{1}" + @" s each) or that much game time
+  seed <n>                     seed Random, so a run repeats
+  ui [filter]                  print texts, sliders, canvases and shown panels (names containing filter)
+  prefs                        print the saved preferences
+  quit";
+
+	/// <summary>Runs one command; false on quit.</summary>
+	public bool Execute(string line)
+	{
+		line = line.Trim();
+		if (line.Length == 0 || line.StartsWith("#")) return true;
+		Engine.Print("> " + line);
+		var words = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+		var rest = words.Skip(1).ToArray();
+		try {
+			switch (words[0]) {
+			case "quit": return false;
+			case "help": Engine.Print(string.Format(Help, string.Join(", ", Engine.scenes.Keys), Engine.frameStep)); break;
+			case "load": Need(rest, 1); Scenes.clicks.Clear(); Engine.LoadScene(rest[0]); break;
+			case "press": Need(rest, 1); Press(rest[0], rest.Skip(1).ToArray()); break;
+			case "event": Need(rest, 2); Event(Find(rest[0]), rest[1], rest.Skip(2).ToArray()); break;
+			case "trigger": Need(rest, 2); Trigger(Find(rest[0]), rest[1]); break;
+			case "axis": Need(rest, 2); CrossPlatformInputManager.SetAxis(rest[0], Number(rest[1])); break;
+			case "run": Need(rest, 1); Engine.Run(int.Parse(rest[0])); break;
+			case "wait": Need(rest, 1); Engine.RunSeconds(Number(rest[0])); break;
+			case "seed": Need(rest, 1); UnityEngine.Random.InitState(int.Parse(rest[0])); break;
+			case "ui": PrintUI(rest.FirstOrDefault() ?? ""); break;
+			case "prefs": foreach (var p in PlayerPrefs.All) Engine.Print(p.Key + "=" + p.Value); break;
+			default: throw new ArgumentException("unknown command " + words[0] + " (help lists them)");
+			}
+		} catch (Exception e) when (e is ArgumentException || e is FormatException || e is KeyNotFoundException) {
+			Engine.Print("error: " + e.Message);
+		}
+		return true;
+	}
+
+	static void Need(string[] args, int n)
+	{
+		if (args.Length < n) throw new ArgumentException("missing arguments");
+	}
+
+	static float Number(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
+
+	static (string name, int n) Nth(string spec)
+	{
+		var i = spec.IndexOf('#');
+		return i < 0 ? (spec, 1) : (spec.Substring(0, i), int.Parse(spec.Substring(i + 1)));
+	}
+
+	/// <summary>The n-th object of that name in the scene, active ones first.</summary>
+	static GameObject Find(string spec)
+	{
+		var (name, n) = Nth(spec);
+		var all = Engine.Objects(false).Where(g => g.name == name).OrderBy(g => g.activeInHierarchy ? 0 : 1).ToList();
+		if (all.Count < n) throw new ArgumentException("no object " + spec);
+		return all[n - 1];
+	}
+
+	static void Press(string spec, string[] args)
+	{
+		var (name, n) = Nth(spec);
+		if (Scenes.clicks.TryGetValue(name, out var buttons)) {
+			if (buttons.Count < n) throw new ArgumentException("no button " + spec);
+			var click = buttons[n - 1];
+			if (!Clickable(click.button)) {
+				Engine.Print("button " + spec + " can't be pressed (disabled or hidden)");
+				return;
+			}
+			Invoke(click.target, name, args.Length > 0 ? args : click.args);
+			return;
+		}
+		var targets = Engine.Components<MonoBehaviour>().Where(c => c.enabled && PublicMethod(c, name) != null).ToList();
+		if (targets.Count < n) throw new ArgumentException("no button or public method " + spec);
+		Invoke(targets[n - 1], name, args);
+	}
+
+	/// <summary>Active, enabled, and under no disabled canvas.</summary>
+	public static bool Clickable(Button button)
+	{
+		if (!button.enabled || !button.gameObject.activeInHierarchy) return false;
+		for (var t = button.transform; t != null; t = t.parent) {
+			var canvas = t.GetComponent<Canvas>();
+			if (canvas != null && !canvas.enabled) return false;
+		}
+		return true;
+	}
+
+	static MethodInfo PublicMethod(Component c, string name)
+	{
+		return c.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public).FirstOrDefault(m => m.Name == name && m.DeclaringType.Assembly != typeof(Component).Assembly);
+	}
+
+	static void Invoke(Component target, string method, string[] args)
+	{
+		var m = Engine.Method(target.GetType(), method, args.Length);
+		if (m == null) throw new ArgumentException(target.GetType().Name + "." + method + " takes other arguments");
+		Engine.Call(target, method, Convert(m, args));
+	}
+
+	static object[] Convert(MethodInfo m, string[] args)
+	{
+		var ps = m.GetParameters();
+		return args.Select((a, i) => ps[i].ParameterType == typeof(string) ? a
+			: ps[i].ParameterType == typeof(bool) ? (object)bool.Parse(a)
+			: System.Convert.ChangeType(a, ps[i].ParameterType, CultureInfo.InvariantCulture)).ToArray();
+	}
+
+	static void Event(GameObject go, string method, string[] args)
+	{
+		if (!go.activeInHierarchy) throw new ArgumentException(go.name + " is not active");
+		var targets = go.GetComponents().Where(c => Engine.Method(c.GetType(), method, args.Length) != null).ToList();
+		if (targets.Count == 0) throw new ArgumentException("no " + method + " on " + go.name);
+		foreach (var c in targets) Invoke(c, method, args);
+	}
+
+	static void Trigger(GameObject go, string other)
+	{
+		var source = Engine.Objects(true).FirstOrDefault(g => g.name == other);
+		Collider2D collider;
+		if (source != null) collider = source.GetComponent<Collider2D>() ?? source.AddComponent<Collider2D>();
+		else {
+			var temp = new GameObject(other) { tag = other };
+			collider = temp.AddComponent<Collider2D>();
+			UnityEngine.Object.Destroy(temp);
+		}
+		foreach (var c in go.GetComponents().OfType<MonoBehaviour>().ToList()) Engine.Call(c, "OnTriggerEnter2D", collider);
+	}
+
+	static void PrintUI(string filter)
+	{
+		Engine.Print("scene " + Engine.sceneName + ", time scale " + Time.timeScale);
+		bool Match(Component c) { return c.name.Contains(filter); }
+		foreach (var c in Engine.Components<Canvas>().Where(Match))
+			Engine.Print("canvas " + c.name + ": " + (c.enabled ? "on" : "off"));
+		foreach (var go in Engine.Objects(true).Where(g => Scenes.panels.Contains(g) && g.name.Contains(filter)))
+			Engine.Print("shown " + go.name);
+		foreach (var t in Engine.Components<Text>().Where(t => t.enabled && Match(t)))
+			Engine.Print("text " + t.name + ": " + t.text);
+		foreach (var s in Engine.Components<Slider>().Where(Match))
+			Engine.Print("slider " + s.name + ": " + s.value.ToString("0.##", CultureInfo.InvariantCulture) + " of " + s.minValue + ".." + s.maxValue);
+	}
+}
