@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityStandardAssets.CrossPlatformInput;
@@ -112,8 +113,15 @@ public class Host
 		return c.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public).FirstOrDefault(m => m.Name == name && m.DeclaringType.Assembly != typeof(Component).Assembly);
 	}
 
+	/// <summary>The store's and the ad network's callbacks: neither is here, so every purchase is unpaid.</summary>
+	static readonly Regex store = new Regex("^(Purchasing_Gem|Buy_No_Ads|Buy_[0-9]+_Dollar|Video_Ads_Rewards)$");
+
 	static void Invoke(Component target, string method, string[] args)
 	{
+		if (store.IsMatch(method)) {
+			Engine.Print("store: " + method + " not paid (no store or ad network here), nothing credited");
+			return;
+		}
 		var m = Engine.Method(target.GetType(), method, args.Length);
 		if (m == null) throw new ArgumentException(target.GetType().Name + "." + method + " takes other arguments");
 		Engine.Call(target, method, Convert(m, args));
