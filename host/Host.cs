@@ -19,6 +19,7 @@ public class Host
   press <handler>[#n] [args]   press a button: the scene's button for that handler (n-th of several),
                                else a public method of a component in the scene
   event <object>[#n] <method> [args]   animation event: the method on the object's components
+                                       (the object by name, else by tag, e.g. Boss)
   trigger <object>[#n] <tag|object>    OnTriggerEnter2D on the object, from a collider of that tag or object
   axis <Horizontal|Vertical> <value>   set a joystick axis (-1..1)
   run <frames> | wait <seconds>        run frames (" + "{1}" + @" s each) or that much game time
@@ -70,11 +71,13 @@ public class Host
 		return i < 0 ? (spec, 1) : (spec.Substring(0, i), int.Parse(spec.Substring(i + 1)));
 	}
 
-	/// <summary>The n-th object of that name in the scene, active ones first.</summary>
+	/// <summary>The n-th object of that name (or else that tag) in the scene, active ones first.</summary>
 	static GameObject Find(string spec)
 	{
 		var (name, n) = Nth(spec);
-		var all = Engine.Objects(false).Where(g => g.name == name).OrderBy(g => g.activeInHierarchy ? 0 : 1).ToList();
+		var all = Engine.Objects(false).Where(g => g.name == name).ToList();
+		if (all.Count == 0) all = Engine.Objects(false).Where(g => g.tag == name).ToList();
+		all = all.OrderBy(g => g.activeInHierarchy ? 0 : 1).ToList();
 		if (all.Count < n) throw new ArgumentException("no object " + spec);
 		return all[n - 1];
 	}

@@ -100,11 +100,11 @@ public class Challenger_Boss_Controller : MonoBehaviour
         level_Game = PlayerPrefs.GetInt("LEVELS");
         // Per-mode progress. A stage's play button shows only when the saved value for that mode
         // is at least the stage number, so this value works as the highest stage the player may
-        // start.
-        boss_1_Level = PlayerPrefs.GetInt("BOSS_CHANLLENGER_1");
-        boss_2_Level = PlayerPrefs.GetInt("BOSS_CHANLLENGER_2");
-        boss_3_Level = PlayerPrefs.GetInt("BOSS_CHANLLENGER_3");
-        boss_4_Level = PlayerPrefs.GetInt("BOSS_CHANLLENGER_4");
+        // start. A fresh save reads 1, so stage 1 can be played before any clear.
+        boss_1_Level = PlayerPrefs.GetInt("BOSS_CHANLLENGER_1", 1);
+        boss_2_Level = PlayerPrefs.GetInt("BOSS_CHANLLENGER_2", 1);
+        boss_3_Level = PlayerPrefs.GetInt("BOSS_CHANLLENGER_3", 1);
+        boss_4_Level = PlayerPrefs.GetInt("BOSS_CHANLLENGER_4", 1);
     }
 
     /// <summary>
@@ -1752,6 +1752,9 @@ public class Challenger_Boss_Controller : MonoBehaviour
         // number that no case covers, they are left over from the previous selection.
         health_Boss_Chanllenger_Static = boss_Chanllenger_Start_HP;
         dame_Boss_Chanllenger_Static = boss_Chanllenger_Start_Dame;
+        // The fight scene reads the mode: 1 is the challenge fight, never the tutorial boss.
+        LevelController.number_Fly_Or_Nomar_Or_BossTown = 1;
+        UIButton.tutorial_GameMore = false;
 
         // The coroutine runs on this MonoBehaviour, so it stops if this object is disabled or
         // destroyed before the load finishes.

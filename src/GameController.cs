@@ -573,4 +573,104 @@ public partial class GameController : MonoBehaviour
         }
         show_In_Ads.ShowInterstitial();
     }
+
+    /// <summary>
+    /// Shows the fighter's level and experience. Experience is kept as a running total: each level
+    /// needs 100 more than the one before (0 to 1 needs 100, 1 to 2 needs 200), so the slider runs
+    /// from the total that opened this level to the total for the next.
+    /// </summary>
+    private void Set_Exp_Player_Lvl_Up()
+    {
+        min_Exp = 50 * lvl_Player * (lvl_Player + 1);
+        need_Exp_To_Lvl_Up = 50 * (lvl_Player + 1) * (lvl_Player + 2);
+        lvl_Player_Text.text = "Lv:" + lvl_Player;
+        exp_Player_Slider.maxValue = need_Exp_To_Lvl_Up;
+        exp_Player_Slider.minValue = min_Exp;
+        exp_Player_Slider.value = current_Exp_Player;
+    }
+
+    /// <summary>
+    /// Adds this fight's experience and levels up as many times as it reaches the need, then
+    /// stores level and experience under the keys Load_lvl_Player reads; CheckWin saves them.
+    /// </summary>
+    private void Check_Exp_To_Lvl_Up()
+    {
+        current_Exp_Player = current_Exp_Player + earn_Exp_Boss;
+        while (current_Exp_Player >= need_Exp_To_Lvl_Up)
+        {
+            lvl_Player = lvl_Player + 1;
+            icon_Up_Level.SetActive(true);
+            Set_Exp_Player_Lvl_Up();
+        }
+        Set_Exp_Player_Lvl_Up();
+        switch (player_Character_Selected)
+        {
+            case 1:
+                PlayerPrefs.SetInt("GOKU_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("GOK_EXP", current_Exp_Player);
+                break;
+            case 2:
+                PlayerPrefs.SetInt("VEGITA_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("VETA_EXP", current_Exp_Player);
+                break;
+            case 3:
+                PlayerPrefs.SetInt("TRUNKS_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("TRUN_EXP", current_Exp_Player);
+                break;
+            case 4:
+                PlayerPrefs.SetInt("GOHAN_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("GOH_EXP", current_Exp_Player);
+                break;
+            case 5:
+                PlayerPrefs.SetInt("B_GOK_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("B_GOK_EXP", current_Exp_Player);
+                break;
+            case 6:
+                PlayerPrefs.SetInt("JJREN_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("JJREN_EXP", current_Exp_Player);
+                break;
+            case 7:
+                PlayerPrefs.SetInt("VETO_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("VETO_EXP", current_Exp_Player);
+                break;
+            case 8:
+                PlayerPrefs.SetInt("BLOLY_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("BLOLY_EXP", current_Exp_Player);
+                break;
+            case 9:
+                PlayerPrefs.SetInt("GOTA_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("GOTA_EXP", current_Exp_Player);
+                break;
+            case 10:
+                PlayerPrefs.SetInt("TRUHAN_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("TRUHAN_EXP", current_Exp_Player);
+                break;
+            case 11:
+                PlayerPrefs.SetInt("GOLY_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("GOLY_EXP", current_Exp_Player);
+                break;
+            case 12:
+                PlayerPrefs.SetInt("GOREN_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("GOREN_EXP", current_Exp_Player);
+                break;
+            case 13:
+                PlayerPrefs.SetInt("BRO_REN_LEVEL", lvl_Player);
+                PlayerPrefs.SetInt("BRO_REN_EXP", current_Exp_Player);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Spawns boss number score_Spawn_Boss_Challenger of the chain the stage handed on, with the
+    /// stage's health and damage (Add_Ability_Boss scales them by the round), and hands it to the
+    /// camera.
+    /// </summary>
+    private void Add_Boss_Chanllenger_GameMore()
+    {
+        boss_Parfabs = Resources.Load(string.Empty + Challenger_Boss_Controller.name_Boss_Static[score_Spawn_Boss_Challenger - 1] + string.Empty) as GameObject;
+        boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+        boss_Con = boss_Object.GetComponent<Boss_Controller>();
+        boss_Con.Add_Ability_Boss(Challenger_Boss_Controller.health_Boss_Chanllenger_Static, Challenger_Boss_Controller.dame_Boss_Chanllenger_Static, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
+        cam_Controll.Add_Boss_Object(boss_Object);
+    }
 }
