@@ -2380,7 +2380,7 @@ public class PlayerController : MonoBehaviour
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Veto_SS_2/VT_2_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-2";
                         current_Player_Health = start_Health + 15000;
-                        p_Max_Power_Enegi = 500;
+                        p_Max_Power_Enegi = 400;
                         current_Dame_Player = start_Dame_Player * 9;
                         break;
                     //Bloly_SSJ2
@@ -2462,7 +2462,7 @@ public class PlayerController : MonoBehaviour
                     //Black_Gok_SS3
                     case 5:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_SS3/BGO_3_Player_Controller") as RuntimeAnimatorController;
-                        saiyan_Text.text = "SS-Rose_2";
+                        saiyan_Text.text = "SS-Rose 2";
                         current_Player_Health = start_Health + 5000;
                         p_Max_Power_Enegi = 400;
                         current_Dame_Player = start_Dame_Player * 5;
