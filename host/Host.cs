@@ -16,7 +16,8 @@ public class Host
 {
 	const string Help = @"commands:
   load <scene>                 load a scene (" + "{0}" + @")
-  press <handler>[#n] [args]   press a button: the scene's button for that handler (n-th of several),
+  press <handler>[#n] [args]   press a button: the scene's button for that handler (the n-th of several,
+                               else the first that can be pressed),
                                else a public method of a component in the scene
   event <object>[#n] <method> [args]   animation event: the method on the object's components
                                        (the object by name, else by tag, e.g. Boss)
@@ -87,7 +88,9 @@ public class Host
 		var (name, n) = Nth(spec);
 		if (Scenes.clicks.TryGetValue(name, out var buttons)) {
 			if (buttons.Count < n) throw new ArgumentException("no button " + spec);
-			var click = buttons[n - 1];
+			// Without a number, the first of them that can be pressed.
+			var click = spec.Contains("#") ? buttons[n - 1] : buttons.FirstOrDefault(b => Clickable(b.button));
+			if (click.target == null) click = buttons[0];
 			if (!Clickable(click.button)) {
 				Engine.Print("button " + spec + " can't be pressed (disabled or hidden)");
 				return;

@@ -9,7 +9,7 @@ using Xunit;
 
 /// <summary>
 /// Each test plays the game through the host's scenes and commands, on a fresh save and a fixed
-/// Random seed, and fails if a script threw on the way.
+/// Random seed, and fails if a script threw or a command went wrong on the way.
 /// </summary>
 public abstract class GameTest : IDisposable
 {
@@ -31,7 +31,7 @@ public abstract class GameTest : IDisposable
 	{
 		Engine.output = Console.WriteLine;
 		File.Delete(prefs);
-		Assert.True(Engine.errors == 0, output.ToString());
+		Assert.True(Engine.errors == 0 && !output.ToString().Contains("error:"), output.ToString());
 	}
 
 	/// <summary>Runs host commands; returns what they printed.</summary>
