@@ -26,6 +26,8 @@ public class Host
   run <frames> | wait <seconds>        run frames (" + "{1}" + @" s each) or that much game time
   seed <n>                     seed Random, so a run repeats
   ui [filter]                  print texts, sliders, canvases and shown panels (names containing filter)
+  anim <object>[#n]            print the animation the object plays (its animator's last trigger,
+                               its parameters and where it stands), to send the events that follow
   prefs                        print the saved preferences
   quit";
 
@@ -50,6 +52,7 @@ public class Host
 			case "wait": Need(rest, 1); Engine.RunSeconds(Number(rest[0])); break;
 			case "seed": Need(rest, 1); UnityEngine.Random.InitState(int.Parse(rest[0])); break;
 			case "ui": PrintUI(rest.FirstOrDefault() ?? ""); break;
+			case "anim": Need(rest, 1); PrintAnimator(Find(rest[0])); break;
 			case "prefs": foreach (var p in PlayerPrefs.All) Engine.Print(p.Key + "=" + p.Value); break;
 			default: throw new ArgumentException("unknown command " + words[0] + " (help lists them)");
 			}
@@ -136,7 +139,7 @@ public class Host
 	static object[] Convert(MethodInfo m, string[] args)
 	{
 		var ps = m.GetParameters();
-		return args.Select((a, i) => ps[i].ParameterType == typeof(string) ? a
+		return args.Take(ps.Length).Select((a, i) => ps[i].ParameterType == typeof(string) ? a
 			: ps[i].ParameterType == typeof(bool) ? (object)bool.Parse(a)
 			: System.Convert.ChangeType(a, ps[i].ParameterType, CultureInfo.InvariantCulture)).ToArray();
 	}
@@ -162,13 +165,21 @@ public class Host
 		foreach (var c in go.GetComponents().OfType<MonoBehaviour>().ToList()) Engine.Call(c, "OnTriggerEnter2D", collider);
 	}
 
+	static void PrintAnimator(GameObject go)
+	{
+		var a = go.GetComponent<Animator>();
+		if (a == null) throw new ArgumentException(go.name + " has no animator");
+		Engine.Print(go.name + " at " + go.transform.position + ": last trigger " + (a.lastTrigger ?? "none") + "; "
+			+ string.Join(", ", a.parameters.Select(p => p.Key + "=" + p.Value)));
+	}
+
 	static void PrintUI(string filter)
 	{
 		Engine.Print("scene " + Engine.sceneName + ", time scale " + Time.timeScale);
-		bool Match(Component c) { return c.name.Contains(filter); }
+		bool Match(Component c) { return c.name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0; }
 		foreach (var c in Engine.Components<Canvas>().Where(Match))
 			Engine.Print("canvas " + c.name + ": " + (c.enabled ? "on" : "off"));
-		foreach (var go in Engine.Objects(true).Where(g => Scenes.panels.Contains(g) && g.name.Contains(filter)))
+		foreach (var go in Engine.Objects(true).Where(g => Scenes.panels.Contains(g) && g.name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0))
 			Engine.Print("shown " + go.name);
 		foreach (var t in Engine.Components<Text>().Where(t => t.enabled && Match(t)))
 			Engine.Print("text " + t.name + ": " + t.text);

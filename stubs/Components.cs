@@ -48,7 +48,7 @@ namespace UnityEngine
 
 		public void SetBool(string name, bool value) { parameters[name] = value; }
 		public void SetInteger(string name, int value) { parameters[name] = value; }
-		public void SetTrigger(string name) { parameters[name] = true; lastTrigger = name; }
+		public void SetTrigger(string name) { lastTrigger = name; }
 	}
 
 	public class AudioSource : Behaviour

@@ -181,13 +181,13 @@ namespace UnityEngine
 
 		static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
 
-		/// <summary>The named method of the component's class (private too), taking that many arguments.</summary>
+		/// <summary>The named method of the component's class (private too), taking that many arguments (the rest optional).</summary>
 		public static MethodInfo Method(Type type, string name, int args)
 		{
 			if (methods.TryGetValue((type, name, args), out var m)) return m;
 			for (var t = type; t != null && m == null; t = t.BaseType)
 				m = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-					.FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args);
+					.FirstOrDefault(x => x.Name == name && x.GetParameters().Length >= args && x.GetParameters().Skip(args).All(p => p.IsOptional));
 			return methods[(type, name, args)] = m;
 		}
 
@@ -196,6 +196,7 @@ namespace UnityEngine
 		{
 			var m = Method(c.GetType(), name, args.Length);
 			if (m == null) return false;
+			args = args.Concat(m.GetParameters().Skip(args.Length).Select(p => p.DefaultValue)).ToArray();
 			try {
 				var r = m.Invoke(c, args);
 				if (r is IEnumerator e && c is MonoBehaviour b) StartCoroutine(b, e);

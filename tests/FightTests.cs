@@ -3,8 +3,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Story fights from the level buttons: start, set-up, round, win, loss, pause, ads, back to the menu (jobs 15-18, 27-34).</summary>
-public class FightTests : GameTest
+/// <summary>What the fight tests share: starting a fight from the menu, and ending it.</summary>
+public abstract class FightTest : GameTest
 {
 	protected static Boss_Controller Boss { get { return Engine.FindTag("Boss").GetComponent<Boss_Controller>(); } }
 	protected static PlayerController Player { get { return Get<PlayerController>("Player"); } }
@@ -32,7 +32,11 @@ public class FightTests : GameTest
 		while (Player.current_Player_Health > 0) Play("event Player Check_Idle_Animation", "trigger Player_Collider Boss_Skill_3");
 		Play("event Player Check_Health_Player", "wait 2.1");
 	}
+}
 
+/// <summary>Story fights from the level buttons: start, set-up, round, win, loss, pause, ads, back to the menu (jobs 15-18, 27-34).</summary>
+public class FightTests : FightTest
+{
 	[Fact]
 	public void A_level_button_starts_that_levels_boss_within_the_saved_progress()
 	{
