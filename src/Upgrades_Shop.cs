@@ -588,4 +588,217 @@ public partial class Upgrades_Shop : MonoBehaviour
             selec_Character_Image[12].color = new Color(1, 1, 1, 1);
 
     }
+
+    /// <summary>
+    /// Closes every canvas and panel of the menu, the two ad notices among them, so the screen is
+    /// back as the scene opens it.
+    /// </summary>
+    private void End_All_Canvas()
+    {
+        notice_No_Ads_Object.SetActive(false);
+        notice_Video_Ads_Object.SetActive(false);
+        shop_Canvas.SetActive(false);
+        character_Canvas.SetActive(false);
+        fusion_Canvas.SetActive(false);
+        play_Game_Canvas.SetActive(false);
+        panel_Menu.SetActive(false);
+    }
+
+    /// <summary>
+    /// Shows what the fusion in fusion_Selected needs: the two fighters it is made of, the level
+    /// each must have reached, the DP and the balls. Fusions 1 to 6 make fighters 7, 9, 10, 11, 12
+    /// and 13. The levels are read from the keys Load_lvl_Player in GameController reads. The
+    /// fusion button is enabled only when both levels, the DP and the balls are all met and the
+    /// fused fighter is still locked.
+    /// </summary>
+    private void Check_Fusion()
+    {
+        int level_Fusion_1 = 0, level_Fusion_2 = 0;
+        // need_Fusion_Icon_Sprite is indexed by fighter number minus one, like the select images.
+        switch (fusion_Selected)
+        {
+            case 1:
+                // Veto: Goku and Vegita.
+                need_Fusion_Icon_1.sprite = need_Fusion_Icon_Sprite[0];
+                need_Fusion_Icon_2.sprite = need_Fusion_Icon_Sprite[1];
+                level_Fusion_1 = PlayerPrefs.GetInt("GOKU_LEVEL");
+                level_Fusion_2 = PlayerPrefs.GetInt("VEGITA_LEVEL");
+                need_level_Fusion_1 = 10;
+                need_level_Fusion_2 = 10;
+                need_Dp_To_Fusion = 1000;
+                need_Balls_To_Fusion = 30000;
+                is_Fusion_Unlock = PlayerPrefs.GetInt("VETO_UNLOCK");
+                break;
+
+            case 2:
+                // Gota: Goku and Vegita too, at higher levels.
+                need_Fusion_Icon_1.sprite = need_Fusion_Icon_Sprite[0];
+                need_Fusion_Icon_2.sprite = need_Fusion_Icon_Sprite[1];
+                level_Fusion_1 = PlayerPrefs.GetInt("GOKU_LEVEL");
+                level_Fusion_2 = PlayerPrefs.GetInt("VEGITA_LEVEL");
+                need_level_Fusion_1 = 15;
+                need_level_Fusion_2 = 15;
+                need_Dp_To_Fusion = 1500;
+                need_Balls_To_Fusion = 40000;
+                is_Fusion_Unlock = PlayerPrefs.GetInt("GOTA_UNLOCK");
+                break;
+
+            case 3:
+                // Truhan: Trunks and Gohan.
+                need_Fusion_Icon_1.sprite = need_Fusion_Icon_Sprite[2];
+                need_Fusion_Icon_2.sprite = need_Fusion_Icon_Sprite[3];
+                level_Fusion_1 = PlayerPrefs.GetInt("TRUNKS_LEVEL");
+                level_Fusion_2 = PlayerPrefs.GetInt("GOHAN_LEVEL");
+                need_level_Fusion_1 = 10;
+                need_level_Fusion_2 = 10;
+                need_Dp_To_Fusion = 1000;
+                need_Balls_To_Fusion = 30000;
+                is_Fusion_Unlock = PlayerPrefs.GetInt("TRUHAN_UNLOCK");
+                break;
+
+            case 4:
+                // Goly: Black Gok and Bloly.
+                need_Fusion_Icon_1.sprite = need_Fusion_Icon_Sprite[4];
+                need_Fusion_Icon_2.sprite = need_Fusion_Icon_Sprite[7];
+                level_Fusion_1 = PlayerPrefs.GetInt("B_GOK_LEVEL");
+                level_Fusion_2 = PlayerPrefs.GetInt("BLOLY_LEVEL");
+                need_level_Fusion_1 = 15;
+                need_level_Fusion_2 = 15;
+                need_Dp_To_Fusion = 2000;
+                need_Balls_To_Fusion = 60000;
+                is_Fusion_Unlock = PlayerPrefs.GetInt("GOLY_UNLOCK");
+                break;
+
+            case 5:
+                // Goren: Black Gok and Jren.
+                need_Fusion_Icon_1.sprite = need_Fusion_Icon_Sprite[4];
+                need_Fusion_Icon_2.sprite = need_Fusion_Icon_Sprite[5];
+                level_Fusion_1 = PlayerPrefs.GetInt("B_GOK_LEVEL");
+                level_Fusion_2 = PlayerPrefs.GetInt("JJREN_LEVEL");
+                need_level_Fusion_1 = 15;
+                need_level_Fusion_2 = 15;
+                need_Dp_To_Fusion = 2000;
+                need_Balls_To_Fusion = 60000;
+                is_Fusion_Unlock = PlayerPrefs.GetInt("GOREN_UNLOCK");
+                break;
+
+            case 6:
+                // Bro_Ren: Bloly and Jren.
+                need_Fusion_Icon_1.sprite = need_Fusion_Icon_Sprite[7];
+                need_Fusion_Icon_2.sprite = need_Fusion_Icon_Sprite[5];
+                level_Fusion_1 = PlayerPrefs.GetInt("BLOLY_LEVEL");
+                level_Fusion_2 = PlayerPrefs.GetInt("JJREN_LEVEL");
+                need_level_Fusion_1 = 20;
+                need_level_Fusion_2 = 20;
+                need_Dp_To_Fusion = 3000;
+                need_Balls_To_Fusion = 80000;
+                is_Fusion_Unlock = PlayerPrefs.GetInt("BRO_REN_UNLOCK");
+                break;
+        }
+
+        // The chosen fusion's own button is disabled and highlighted, the other five are reset,
+        // as the fighter buttons are.
+        for (int i = 0; i < 6; i++)
+        {
+            fusion_Character_Button[i].enabled = true;
+            fusion_Character_Selected[i].enabled = false;
+        }
+        fusion_Character_Button[fusion_Selected - 1].enabled = false;
+        fusion_Character_Selected[fusion_Selected - 1].enabled = true;
+        fusion_Main_Image[0].sprite = fusion_Icon[fusion_Selected - 1];
+        fusion_Main_Image[1].sprite = fusion_Icon[fusion_Selected - 1];
+        // The animation shows the same two fighters coming together; it stays hidden until a fusion.
+        need_Fusion_Icon_Ani_1.sprite = need_Fusion_Icon_1.sprite;
+        need_Fusion_Icon_Ani_2.sprite = need_Fusion_Icon_2.sprite;
+        fusion_Animator_Object.SetActive(false);
+
+        // A fighter still below its level is greyed to 0.7, as an unaffordable button is.
+        need_Fusion_Icon_1.color = new Color(1f, 1f, 1f, 1f);
+        need_Fusion_Icon_2.color = new Color(1f, 1f, 1f, 1f);
+        if (level_Fusion_1 < need_level_Fusion_1)
+        {
+            need_Fusion_Icon_1.color = new Color(0.7f, 0.7f, 0.7f, 1f);
+        }
+        if (level_Fusion_2 < need_level_Fusion_2)
+        {
+            need_Fusion_Icon_2.color = new Color(0.7f, 0.7f, 0.7f, 1f);
+        }
+        need_Dp_To_Fusion_Text.text = "-" + need_Dp_To_Fusion;
+        need_Balls_To_Fusion_Text.text = "-" + need_Balls_To_Fusion;
+        button_Fusion_Object.SetActive(true);
+
+        if (is_Fusion_Unlock == 0 && level_Fusion_1 >= need_level_Fusion_1 && level_Fusion_2 >= need_level_Fusion_2
+            && total_DP_Value >= need_Dp_To_Fusion && total_Ball_Value >= need_Balls_To_Fusion)
+        {
+            fusion_Image.color = new Color(1f, 1f, 1f, 1f);
+            fusion_Text.color = new Color(0f, 0f, 1f, 1f);
+            fusion_Button.enabled = true;
+        }
+        else
+        {
+            fusion_Image.color = new Color(0.7f, 0.7f, 0.7f, 1f);
+            fusion_Text.color = new Color(0f, 0f, 0f, 1f);
+            fusion_Button.enabled = false;
+        }
+        fusion_Text.text = "Fusion";
+        if (is_Fusion_Unlock == 1)
+        {
+            fusion_Text.text = "Unlocked";
+        }
+    }
+
+    /// <summary>
+    /// The fusion button, the only unlock of the six fused fighters. It spends the DP and balls
+    /// Check_Fusion showed, with no check of its own (Check_Fusion enabled the button), and unlocks
+    /// the fused fighter as a first Saiya_Level purchase unlocks the others: its unlock key becomes
+    /// 1 and its form moves from 0 ("Fusion") to 1.
+    /// </summary>
+    public void Add_Fusion_Character()
+    {
+        total_DP_Value -= need_Dp_To_Fusion;
+        total_DP.text = "" + total_DP_Value;
+        total_Ball_Value -= need_Balls_To_Fusion;
+        total_Ball.text = "" + total_Ball_Value;
+        // Unlock keys as Set_Character_Unlocked reads them.
+        switch (fusion_Selected)
+        {
+            case 1:
+                PlayerPrefs.SetInt("VETO_UNLOCK", 1);
+                PlayerPrefs.SetInt("VETO_SAIYA_LEVEL", 1);
+                break;
+            case 2:
+                PlayerPrefs.SetInt("GOTA_UNLOCK", 1);
+                PlayerPrefs.SetInt("GOTA_SAIYA_LEVEL", 1);
+                break;
+            case 3:
+                PlayerPrefs.SetInt("TRUHAN_UNLOCK", 1);
+                PlayerPrefs.SetInt("TRUHAN_SAIYA_LEVEL", 1);
+                break;
+            case 4:
+                PlayerPrefs.SetInt("GOLY_UNLOCK", 1);
+                PlayerPrefs.SetInt("GOLY_SAIYA_LEVEL", 1);
+                break;
+            case 5:
+                PlayerPrefs.SetInt("GOREN_UNLOCK", 1);
+                PlayerPrefs.SetInt("GOREN_SAIYA_LEVEL", 1);
+                break;
+            case 6:
+                PlayerPrefs.SetInt("BRO_REN_UNLOCK", 1);
+                PlayerPrefs.SetInt("BRO_REN_SAIYA_LEVEL", 1);
+                break;
+        }
+        PlayerPrefs.SetInt("TOTAL_DP", total_DP_Value);
+        PlayerPrefs.SetInt("TOTAL_BALL", total_Ball_Value);
+        PlayerPrefs.Save();
+
+        // The same lock pass as after every other spend, which also lights the new portrait.
+        Check_LockButton_TotalGold();
+        Set_Upgrades_Selected_SY();
+        Check_Fusion();
+        fusion_Animator_Object.SetActive(true);
+
+        audi.clip = audio_Clip[1];
+        audi.Stop();
+        audi.Play();
+    }
 }
