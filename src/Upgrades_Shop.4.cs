@@ -686,5 +686,6 @@ public partial class Upgrades_Shop : MonoBehaviour
     {
         dollar_Buoght = PlayerPrefs.GetInt("TOTAL_DOLLA");
         number_Cheap = PlayerPrefs.GetInt("GET_CHEAP");
+        Resert_Got_Cheap();
     }
 }

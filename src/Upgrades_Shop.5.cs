@@ -389,6 +389,8 @@ public partial class Upgrades_Shop : MonoBehaviour
         {
             total_Ball_Value -= 1000;
             total_Ball.text = "" + total_Ball_Value;
+            Check_LockButton_TotalGold();
+            Set_Upgrades_Selected_SY();
 
             total_Point_Value += 20;
             total_Point.text = "" + total_Point_Value;
@@ -419,6 +421,8 @@ public partial class Upgrades_Shop : MonoBehaviour
         {
             total_Ball_Value -= 4900;
             total_Ball.text = "" + total_Ball_Value;
+            Check_LockButton_TotalGold();
+            Set_Upgrades_Selected_SY();
 
             total_Point_Value += 100;
             total_Point.text = "" + total_Point_Value;
@@ -450,6 +454,8 @@ public partial class Upgrades_Shop : MonoBehaviour
         {
             total_Ball_Value -= 9500;
             total_Ball.text = "" + total_Ball_Value;
+            Check_LockButton_TotalGold();
+            Set_Upgrades_Selected_SY();
 
             total_Point_Value += 200;
             total_Point.text = "" + total_Point_Value;
@@ -482,6 +488,8 @@ public partial class Upgrades_Shop : MonoBehaviour
         {
             total_Ball_Value -= 2000;
             total_Ball.text = "" + total_Ball_Value;
+            Check_LockButton_TotalGold();
+            Set_Upgrades_Selected_SY();
 
             total_DP_Value += 500;
             total_DP.text = "" + total_DP_Value;
