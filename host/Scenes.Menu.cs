@@ -12,5 +12,6 @@ public static partial class Scenes
 		var pages = Make<Next_Back_Level_Canvas>("Level_Pages");
 		foreach (var m in typeof(Next_Back_Level_Canvas).GetMethods())
 			if (m.Name.StartsWith("Next_Canvas_Level_") || m.Name.StartsWith("Back_Canvas_Level_")) Click(pages, m.Name, null);
+		Shop();
 	}
 }
