@@ -13,5 +13,6 @@ public static partial class Scenes
 		Level_Buttons(pages);
 		foreach (var m in typeof(Next_Back_Level_Canvas).GetMethods())
 			if (m.Name.StartsWith("Next_Canvas_Level_") || m.Name.StartsWith("Back_Canvas_Level_")) Click(pages, m.Name, null);
+		Shop();
 	}
 }
