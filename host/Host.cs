@@ -176,14 +176,26 @@ public class Host
 	static void PrintUI(string filter)
 	{
 		Engine.Print("scene " + Engine.sceneName + ", time scale " + Time.timeScale);
-		bool Match(Component c) { return c.name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0; }
-		foreach (var c in Engine.Components<Canvas>().Where(Match))
-			Engine.Print("canvas " + c.name + ": " + (c.enabled ? "on" : "off"));
-		foreach (var go in Engine.Objects(true).Where(g => Scenes.panels.Contains(g) && g.name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0))
-			Engine.Print("shown " + go.name);
-		foreach (var t in Engine.Components<Text>().Where(t => t.enabled && Match(t)))
-			Engine.Print("text " + t.name + ": " + t.text);
-		foreach (var s in Engine.Components<Slider>().Where(Match))
-			Engine.Print("slider " + s.name + ": " + s.value.ToString("0.##", CultureInfo.InvariantCulture) + " of " + s.minValue + ".." + s.maxValue);
+		// Objects that share a name are told apart as the commands find them: name#n.
+		var seen = new Dictionary<string, int>();
+		var all = Engine.Objects(false).ToList();
+		string Name(GameObject g)
+		{
+			seen[g.name] = seen.TryGetValue(g.name, out var k) ? k + 1 : 1;
+			return all.Count(o => o.name == g.name) > 1 ? g.name + "#" + seen[g.name] : g.name;
+		}
+		var lines = new List<string>();
+		foreach (var g in all) {
+			var name = Name(g);
+			if (!g.activeInHierarchy || name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0) continue;
+			if (g.GetComponent<Canvas>() is Canvas c) lines.Add("canvas " + name + ": " + (c.enabled ? "on" : "off"));
+			if (Scenes.panels.Contains(g)) lines.Add("shown " + name);
+			if (g.GetComponent<Text>() is Text t && t.enabled) lines.Add("text " + name + ": " + t.text.Replace("\n", " / "));
+			if (g.GetComponent<Slider>() is Slider s)
+				lines.Add("slider " + name + ": " + s.value.ToString("0.##", CultureInfo.InvariantCulture) + " of " + s.minValue + ".." + s.maxValue);
+		}
+		foreach (var kind in new[] { "canvas", "shown", "text", "slider" })
+			foreach (var l in lines.Where(l => l.StartsWith(kind + " "))) Engine.Print(l);
 	}
+
 }

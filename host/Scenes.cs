@@ -30,7 +30,7 @@ public static partial class Scenes
 	/// <summary>Every scene has the main camera.</summary>
 	static Camera Main_Camera()
 	{
-		return Obj("Main Camera", "MainCamera").AddComponent<Camera>();
+		return Obj("Main_Camera", "MainCamera").AddComponent<Camera>();
 	}
 
 	static GameObject Obj(string name, string tag = null, GameObject parent = null)

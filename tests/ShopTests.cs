@@ -296,7 +296,7 @@ public class ShopTests : GameTest
 		Play("load Menu", "run 1", "press OnMusic");
 		Assert.Equal(1, Pref("MUTE"));
 		Play("load Menu", "run 1");
-		var music = Get<Camera_Music>("Main Camera");
+		var music = Get<Camera_Music>("Main_Camera");
 		Assert.Same(music.Mute, AudioMixerSnapshot.active);
 		Assert.Same(music.spriteMute, music.musicImage.sprite);
 		Play("press OnMusic");
