@@ -31,8 +31,6 @@ public static partial class Scenes
 		spawn.boss_4_Challenger_Script = modes[3];
 		Click(spawn, "Next_Boss_Chanllenger", spawn.right_arrow);
 		Click(spawn, "Back_Boss_Chanllenger", spawn.left_arrow);
-		var back = Make<UIButton>("Menu_Button");
-		back.levelLoadScene.SetActive(false);
-		Click(back, "Load_Scene", back.gameObject, null, First);
+		Menu_Button(spawn.gameObject);
 	}
 }

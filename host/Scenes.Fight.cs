@@ -48,11 +48,7 @@ public static partial class Scenes
 		var hud = gc.uiCanvas.gameObject;
 		Click(gc, "PauseGame", hud);
 		Click(gc, "ResumeGame", gc.pauseConvas.gameObject);
-		foreach (var canvas in new[] { gc.pauseConvas, gc.gameoverCanvas, gc.levelCompoleteCanvas }) {
-			var back = Make<UIButton>("Menu_Button", null, canvas.gameObject);
-			back.levelLoadScene.SetActive(false);
-			Click(back, "Load_Scene", canvas.gameObject, null, First);
-		}
+		foreach (var canvas in new[] { gc.pauseConvas, gc.gameoverCanvas, gc.levelCompoleteCanvas }) Menu_Button(canvas.gameObject);
 
 		var player = Obj("Player", "Player").AddComponent<PlayerController>();
 		player.ui_Canvas = gc.uiCanvas;

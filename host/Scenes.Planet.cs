@@ -18,6 +18,7 @@ public static partial class Scenes
 			Click(menu, "Enter_Boss_" + (i + 1), menu.gameObject, menu.boss_Challenge_Button[i]);
 		}
 		Click(menu, "Enter_Planet_5", menu.gameObject);
+		Menu_Button(menu.gameObject);
 		Click(menu, "Enter_Boss_5", menu.gameObject);
 		for (int i = 0; i < 7; i++) {
 			// The reward buttons start disabled, as the scene file has them.
@@ -70,7 +71,7 @@ public static partial class Scenes
 		Loop_BackGround(hero.transform);
 	}
 
-	/// <summary>The run's buttons: strike and pause on the play canvas, resume, and replay on the result.</summary>
+	/// <summary>The run's buttons: strike and pause on the play canvas, resume and menu on the pause canvas, replay and menu on the result.</summary>
 	static void Run_Panels(Component hero, Canvas ui, Canvas pause, Canvas gameOver, GameObject win_Lose_Panel)
 	{
 		pause.enabled = false;
@@ -79,6 +80,8 @@ public static partial class Scenes
 		Click(hero, "On_Attack_Planets", ui.gameObject);
 		Click(hero, "Pause_Game", ui.gameObject);
 		Click(hero, "Resume_Game", pause.gameObject);
+		Menu_Button(pause.gameObject);
+		Menu_Button(gameOver.gameObject);
 		var replay = Make<Z_Loadding>("Replay", null, gameOver.gameObject);
 		replay.levelLoadScene.SetActive(false);
 		Click(replay, "OnClickButton", gameOver.gameObject);

@@ -84,5 +84,6 @@ public static partial class Scenes
 		var points = Make<Buy_Ball_Text>("Points_Shop");
 		foreach (var handler in new[] { "Buy_10_Point", "Buy_50_Point", "Buy_100_Point", "Like_30_Point" })
 			Click(points, handler, points.gameObject);
+		Menu_Button(points.gameObject);
 	}
 }

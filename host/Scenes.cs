@@ -83,6 +83,14 @@ public static partial class Scenes
 		return o;
 	}
 
+	/// <summary>A button on the given canvas or panel that loads the menu (UIButton's scene handler).</summary>
+	static void Menu_Button(GameObject on)
+	{
+		var back = Make<UIButton>("Menu_Button", null, on);
+		back.levelLoadScene.SetActive(false);
+		Click(back, "Load_Scene", on, null, First);
+	}
+
 	/// <summary>A button on the given parent (a canvas or panel) that calls the handler on the target.</summary>
 	static Button Click(Component target, string handler, GameObject on, Button button = null, params object[] args)
 	{

@@ -126,4 +126,24 @@ public class ChallengeTests : FightTest
 		Assert.Equal(0, Pref("BOSS_CHANLLENGER_1"));
 		Assert.Equal(0, Pref("TOTAL_BALL"));
 	}
+
+	[Fact]
+	public void The_flying_finisher_throws_the_boss_into_its_cut_scene_and_a_kill_there_wins()
+	{
+		Stage(1, ("LEVELS", 2), ("GOKU_LEVEL", 3));
+		Play("press Start_Saiyan_Power", "wait 7.5", "press Add_Spect_Combo_Player_Boss", "event Player Check_Spect_Combo_Player_Boss");
+		Assert.Equal(new Vector3(0, -2, -15), Camera.main.transform.position);
+		Play("event Player Add_Combo_1_Animation", "run 30");
+		Assert.Equal(1500 - 4 * 150, BossHealth);
+		var stage = Boss.random_Combo_3_Stage;
+		Play("event Player End_Combo_3_Stage_1", "event Player End_Combo_3_Stage_2", "event Player End_Combo_3_Stage_3");
+		// Finisher 1 plays cut scene 1, finisher 2 scene 3 (2 for a Kame fighter), finisher 3 scene 4.
+		Assert.Equal(new[] { 0, 1, 3, 4 }[stage], Get<Animator>("Combo_Scenes").parameters["Combo_Scenes"]);
+		Play("event Combo_Scenes Add_Dame_Combo_Scenes", "event Combo_Scenes End_Combo_Scenes", "event Player End_Combo_3_Stage_4");
+		Assert.Equal(0, BossHealth);
+		Assert.True(Game.uiCanvas.enabled);
+		Play("wait 3.1");
+		Assert.True(Game.levelCompoleteCanvas.enabled);
+		Assert.Equal(2, Pref("BOSS_CHANLLENGER_1"));
+	}
 }
