@@ -91,7 +91,9 @@ public static partial class Scenes
 		Boss("Boss_Tutorial");
 		foreach (var name in new[] { "Ball", "Jjren_Ball", "Blade_Skill_1", "Blade_Skill_2" }) Projectile<Ball_Skill_Controller>(name, "Player_Skill_1").boss_Player_Ball_Skill = 10;
 		Projectile<Ball_Skill_Controller>("Jjren_Big_Boom", "Player_Skill_3").boss_Player_Ball_Skill = 10;
-		Projectile<Bro_ren_Ball_Controller>("Z_Bro-Ren_Ball", "Player_Skill_1");
+		var bro_Ren = Projectile<Ball_Skill_Controller>("Z_Bro-Ren_Ball", "Player_Skill_1");
+		bro_Ren.boss_Player_Ball_Skill = 10;
+		bro_Ren.gameObject.AddComponent<Bro_ren_Ball_Controller>();
 		Projectile<Ball_Skill_Controller>("Boss_Ball", "Boss_Skill_1").boss_Player_Ball_Skill = 5;
 		Projectile<Ball_Skill_Controller>("Boss_Skill_2", "Boss_Skill_2").boss_Player_Ball_Skill = 5;
 	}

@@ -29,10 +29,7 @@ public static partial class Scenes
 
 	static void Scene_Z_Play_Planet()
 	{
-		var hero = Make<Z_PlayerController>("Hero", "Player", null, ("audi_Clip", 5), ("lost_Win_Sprite", 2));
-		hero.gameObject.AddComponent<Animator>();
-		hero.gameObject.AddComponent<AudioSource>();
-		hero.transform.position = new Vector3(0, -0.35f, 0);
+		var hero = Hero<Z_PlayerController>();
 		var planet = Make<Z_Planets>("Planet", null, null, ("planets_Sprits", 19));
 		planet.gameObject.AddComponent<Animator>();
 		planet.gameObject.AddComponent<AudioSource>();
@@ -51,10 +48,7 @@ public static partial class Scenes
 
 	static void Scene_Z_Play_Boss()
 	{
-		var hero = Make<ZZ_Player_Boss>("Hero", "Player", null, ("audi_Clip", 5), ("lost_Win_Sprite", 2));
-		hero.gameObject.AddComponent<Animator>();
-		hero.gameObject.AddComponent<AudioSource>();
-		hero.transform.position = new Vector3(0, -0.35f, 0);
+		var hero = Hero<ZZ_Player_Boss>();
 		var boss = Make<ZZ_Boss>("Boss", null, null, ("boss_Pos_Y", 30), ("load_Boss", 30));
 		for (int i = 0; i < 30; i++) boss.load_Boss[i] = "ZZ_Boss_" + (i + 1);
 		boss.transform.position = new Vector3(15, -0.35f, 0);
@@ -69,6 +63,16 @@ public static partial class Scenes
 		hero.camera_Sha = cam;
 		Run_Panels(hero, hero.ui_Canvas, hero.pause_Canvas, hero.gameOver_Canvas, hero.win_Lose_Panel);
 		Loop_BackGround(hero.transform);
+	}
+
+	/// <summary>The runner, at the start of the track.</summary>
+	static T Hero<T>() where T : Component, new()
+	{
+		var hero = Make<T>("Hero", "Player", null, ("audi_Clip", 5), ("lost_Win_Sprite", 2));
+		hero.gameObject.AddComponent<Animator>();
+		hero.gameObject.AddComponent<AudioSource>();
+		hero.transform.position = new Vector3(0, -0.35f, 0);
+		return hero;
 	}
 
 	/// <summary>The run's buttons: strike and pause on the play canvas, resume and menu on the pause canvas, replay and menu on the result.</summary>

@@ -143,7 +143,9 @@ public class ActionTests : FightTest
 		Assert.Equal(2, balls);
 		var first = Get<Bro_ren_Ball_Controller>("Z_Bro-Ren_Ball");
 		Assert.Equal(new Vector3(-7, 4, 0), first.transform.position);
+		var target = Boss.transform.position;
 		Play("run 60");
+		Assert.Equal(target, first.transform.position);
 		Assert.Equal("Ball_Exploy", Playing("Z_Bro-Ren_Ball"));
 		Assert.True(Hit("Z_Bro-Ren_Ball"));
 	}
