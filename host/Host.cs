@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.UI;
@@ -31,6 +32,9 @@ public class Host
   prefs                        print the saved preferences
   quit";
 
+	/// <summary>The scenes register their builders with the engine.</summary>
+	static Host() { RuntimeHelpers.RunClassConstructor(typeof(Scenes).TypeHandle); }
+
 	/// <summary>Runs one command; false on quit.</summary>
 	public bool Execute(string line)
 	{
@@ -43,7 +47,7 @@ public class Host
 			switch (words[0]) {
 			case "quit": return false;
 			case "help": Engine.Print(string.Format(Help, string.Join(", ", Engine.scenes.Keys), Engine.frameStep)); break;
-			case "load": Need(rest, 1); Scenes.clicks.Clear(); Engine.LoadScene(rest[0]); break;
+			case "load": Need(rest, 1); Engine.LoadScene(rest[0]); break;
 			case "press": Need(rest, 1); Press(rest[0], rest.Skip(1).ToArray()); break;
 			case "event": Need(rest, 2); Event(Find(rest[0]), rest[1], rest.Skip(2).ToArray()); break;
 			case "trigger": Need(rest, 2); Trigger(Find(rest[0]), rest[1]); break;

@@ -121,7 +121,7 @@ namespace UnityEngine
 		public static void InitState(int seed) { rng = new System.Random(seed); }
 
 		/// <summary>A float from min to max, both included.</summary>
-		public static float Range(float min, float max) { return min + (float)rng.NextDouble() * (max - min); }
+		public static float Range(float min, float max) { return min + (float)(rng.Next() / (double)(int.MaxValue - 1)) * (max - min); }
 
 		/// <summary>An int from min up to max, max left out (min when the range is empty).</summary>
 		public static int Range(int min, int max) { return max > min ? rng.Next(min, max) : min; }
