@@ -143,9 +143,7 @@ public class Host
 	static object[] Convert(MethodInfo m, string[] args)
 	{
 		var ps = m.GetParameters();
-		return args.Take(ps.Length).Select((a, i) => ps[i].ParameterType == typeof(string) ? a
-			: ps[i].ParameterType == typeof(bool) ? (object)bool.Parse(a)
-			: System.Convert.ChangeType(a, ps[i].ParameterType, CultureInfo.InvariantCulture)).ToArray();
+		return args.Take(ps.Length).Select((a, i) => System.Convert.ChangeType(a, ps[i].ParameterType, CultureInfo.InvariantCulture)).ToArray();
 	}
 
 	static void Event(GameObject go, string method, string[] args)
@@ -183,10 +181,11 @@ public class Host
 		// Objects that share a name are told apart as the commands find them: name#n.
 		var seen = new Dictionary<string, int>();
 		var all = Engine.Objects(false).ToList();
+		var count = all.GroupBy(o => o.name).ToDictionary(n => n.Key, n => n.Count());
 		string Name(GameObject g)
 		{
 			seen[g.name] = seen.TryGetValue(g.name, out var k) ? k + 1 : 1;
-			return all.Count(o => o.name == g.name) > 1 ? g.name + "#" + seen[g.name] : g.name;
+			return count[g.name] > 1 ? g.name + "#" + seen[g.name] : g.name;
 		}
 		var lines = new List<string>();
 		foreach (var g in all) {

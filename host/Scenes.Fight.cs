@@ -89,23 +89,23 @@ public static partial class Scenes
 	{
 		for (int i = 0; i <= 100; i++) Boss(Boss_Name(i));
 		Boss("Boss_Tutorial");
-		foreach (var name in new[] { "Ball", "Jjren_Ball", "Blade_Skill_1", "Blade_Skill_2" }) Projectile<Ball_Skill_Controller>(name, "Player_Skill_1").boss_Player_Ball_Skill = 10;
-		Projectile<Ball_Skill_Controller>("Jjren_Big_Boom", "Player_Skill_3").boss_Player_Ball_Skill = 10;
-		var bro_Ren = Projectile<Ball_Skill_Controller>("Z_Bro-Ren_Ball", "Player_Skill_1");
-		bro_Ren.boss_Player_Ball_Skill = 10;
-		bro_Ren.gameObject.AddComponent<Bro_ren_Ball_Controller>();
-		Projectile<Ball_Skill_Controller>("Boss_Ball", "Boss_Skill_1").boss_Player_Ball_Skill = 5;
-		Projectile<Ball_Skill_Controller>("Boss_Skill_2", "Boss_Skill_2").boss_Player_Ball_Skill = 5;
+		foreach (var name in new[] { "Ball", "Jjren_Ball", "Blade_Skill_1", "Blade_Skill_2" }) Projectile(name, "Player_Skill_1", 10);
+		Projectile("Jjren_Big_Boom", "Player_Skill_3", 10);
+		Projectile("Z_Bro-Ren_Ball", "Player_Skill_1", 10).AddComponent<Bro_ren_Ball_Controller>();
+		Projectile("Boss_Ball", "Boss_Skill_1", 5);
+		Projectile("Boss_Skill_2", "Boss_Skill_2", 5);
 	}
 
-	static T Projectile<T>(string name, string tag) where T : Component, new()
+	/// <summary>A hidden ball prefab; skill 10 explodes on the boss, 5 on the player.</summary>
+	static GameObject Projectile(string name, string tag, int skill)
 	{
-		var p = Make<T>(name, tag);
+		var p = Make<Ball_Skill_Controller>(name, tag);
+		p.boss_Player_Ball_Skill = skill;
 		p.gameObject.AddComponent<Animator>();
 		p.gameObject.AddComponent<Collider2D>();
 		p.gameObject.SetActive(false);
 		Resources.Register(name, p.gameObject);
-		return p;
+		return p.gameObject;
 	}
 
 	static void Boss(string name)

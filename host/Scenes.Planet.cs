@@ -18,8 +18,8 @@ public static partial class Scenes
 			Click(menu, "Enter_Boss_" + (i + 1), menu.gameObject, menu.boss_Challenge_Button[i]);
 		}
 		Click(menu, "Enter_Planet_5", menu.gameObject);
-		Menu_Button(menu.gameObject);
 		Click(menu, "Enter_Boss_5", menu.gameObject);
+		Menu_Button(menu.gameObject);
 		for (int i = 0; i < 7; i++) {
 			// The reward buttons start disabled, as the scene file has them.
 			menu.ball_Level_Button[i].enabled = false;

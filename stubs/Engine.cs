@@ -57,7 +57,7 @@ namespace UnityEngine
 		/// <summary>One frame of frameStep seconds (scaled by Time.timeScale).</summary>
 		public static void Step()
 		{
-			var live = Behaviours().ToList();
+			var live = Components<MonoBehaviour>().ToList();
 			foreach (var b in live)
 				if (!b.started && Runs(b)) { b.started = true; Call(b, "Start"); }
 			if (Time.timeScale > 0) {
@@ -93,8 +93,6 @@ namespace UnityEngine
 		public static void RunSeconds(float seconds) { Run(Math.Max(1, (int)Math.Ceiling(seconds / frameStep - 1e-4))); }
 
 		static bool Runs(MonoBehaviour b) { return !b.destroyed && b.enabled && b.gameObject.activeInHierarchy; }
-
-		static IEnumerable<MonoBehaviour> Behaviours() { return Components<MonoBehaviour>(); }
 
 		/// <summary>Every component of type T on active objects of the scene, depth first.</summary>
 		public static IEnumerable<T> Components<T>() where T : class
