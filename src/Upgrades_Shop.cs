@@ -149,8 +149,8 @@ public partial class Upgrades_Shop : MonoBehaviour
         number_Character_Selected = PlayerPrefs.GetInt("CHARACTER_SELECT");
         number_Character = number_Character_Selected;
 
-        // Fighter numbers 1 to 13 map to their setup methods. Any other value leaves the screen
-        // without fighter data, but shop and ad setup below still run.
+        // Fighter numbers 1 to 13 map to their setup methods. Any other value loads no fighter
+        // data, only the saved totals, and shop and ad setup below still run.
         switch (number_Character)
         {
             case 1:
@@ -199,6 +199,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 Add_Bro_Ren_Abbility();
                 break;
             default:
+                Load_Player_Charater();
                 break;
         }
         // -------------- Set Shop store -------------- //

@@ -148,10 +148,12 @@ public class ShopTests : GameTest
 	}
 
 	[Fact]
-	public void The_four_conversions_trade_balls_and_too_few_changes_nothing()
+	public void With_no_fighter_chosen_the_menu_shows_the_saved_totals_and_the_four_conversions_trade_them()
 	{
-		Player(("TOTAL_BALL", 17400), ("TOTAL_POINT", 5), ("TOTAL_DP", 7));
-		Play("load Menu", "press Buy_20_Points", "press Buy_100_Points", "press Buy_200_Points", "press Trans_500_Duel");
+		Save(("TOTAL_BALL", 17400), ("TOTAL_POINT", 5), ("TOTAL_DP", 7));
+		Play("load Menu");
+		Assert.Equal("17400", Text("total_Ball"));
+		Play("press Buy_20_Points", "press Buy_100_Points", "press Buy_200_Points", "press Trans_500_Duel");
 		Assert.Equal(0, Pref("TOTAL_BALL"));
 		Assert.Equal(325, Pref("TOTAL_POINT"));
 		Assert.Equal(507, Pref("TOTAL_DP"));
