@@ -31,7 +31,7 @@ namespace UnityEngine
 
 		public static void Print(string line) { output(line); }
 
-		/// <summary>Drops the scene and builds the named one; its objects then get Awake.</summary>
+		/// <summary>Drops the scene and builds the named one; its objects then get Awake, then Start, before any input.</summary>
 		public static bool LoadScene(string name)
 		{
 			if (!scenes.TryGetValue(name, out var build)) {
@@ -44,6 +44,7 @@ namespace UnityEngine
 			loading = true;
 			try { build(); } finally { loading = false; }
 			foreach (var go in roots.ToList()) AwakeTree(go);
+			Start(Components<MonoBehaviour>().ToList());
 			return true;
 		}
 
@@ -58,8 +59,7 @@ namespace UnityEngine
 		public static void Step()
 		{
 			var live = Components<MonoBehaviour>().ToList();
-			foreach (var b in live)
-				if (!b.started && Runs(b)) { b.started = true; Call(b, "Start"); }
+			Start(live);
 			if (Time.timeScale > 0) {
 				foreach (var b in live) if (Runs(b)) Call(b, "FixedUpdate");
 				foreach (var rb in Components<Rigidbody2D>().ToList())
@@ -85,6 +85,12 @@ namespace UnityEngine
 				LoadScene(name);
 				op.isDone = true;
 			}
+		}
+
+		static void Start(List<MonoBehaviour> live)
+		{
+			foreach (var b in live)
+				if (!b.started && Runs(b)) { b.started = true; Call(b, "Start"); }
 		}
 
 		public static void Run(int frames) { for (int i = 0; i < frames; i++) Step(); }

@@ -295,9 +295,9 @@ public class ShopTests : GameTest
 	[Fact]
 	public void Music_turns_off_and_on_and_a_restart_keeps_it()
 	{
-		Play("load Menu", "run 1", "press OnMusic");
+		Play("load Menu", "press OnMusic");
 		Assert.Equal(1, Pref("MUTE"));
-		Play("load Menu", "run 1");
+		Play("load Menu");
 		var music = Get<Camera_Music>("Main_Camera");
 		Assert.Same(music.Mute, AudioMixerSnapshot.active);
 		Assert.Same(music.spriteMute, music.musicImage.sprite);
