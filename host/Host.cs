@@ -20,7 +20,7 @@ public class Host
   press <handler>[#n] [args]   press a button: the scene's button for that handler (the n-th of several,
                                else the first that can be pressed),
                                else a public method of a component in the scene
-  event <object>[#n] <method> [args]   animation event: the method on the object's components
+  event <object>[#n] <method> [args]   animation event: the method on the animated object's components
                                        (the object by name, else by tag, e.g. Boss)
   trigger <object>[#n] <tag|object>    OnTriggerEnter2D on the object, from a collider of that tag or object
   axis <Horizontal|Vertical> <value>   set a joystick axis (-1..1)
@@ -149,6 +149,7 @@ public class Host
 	static void Event(GameObject go, string method, string[] args)
 	{
 		if (!go.activeInHierarchy) throw new ArgumentException(go.name + " is not active");
+		if (go.GetComponent<Animator>() == null) throw new ArgumentException(go.name + " has no animator to send events");
 		var targets = go.GetComponents().Where(c => Engine.Method(c.GetType(), method, args.Length) != null).ToList();
 		if (targets.Count == 0) throw new ArgumentException("no " + method + " on " + go.name);
 		foreach (var c in targets) Invoke(c, method, args);
