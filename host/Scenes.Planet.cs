@@ -43,6 +43,10 @@ public static partial class Scenes
 		cam.zz_Player_Con = hero;
 		hero.camera_Sha = cam;
 		Run_Panels(hero, hero.ui_Canvas, hero.pause_Canvas, hero.gameOver_Canvas, hero.win_Lose_Panel);
+		// Z_Loadding replays the planet run only, so the boss run's result has the menu button alone.
+		var replay = Make<Z_Loadding>("Replay", null, hero.gameOver_Canvas.gameObject);
+		replay.levelLoadScene.SetActive(false);
+		Click(replay, "OnClickButton", hero.gameOver_Canvas.gameObject);
 		Loop_BackGround(hero.transform);
 	}
 
@@ -75,7 +79,7 @@ public static partial class Scenes
 		return hero;
 	}
 
-	/// <summary>The run's buttons: strike and pause on the play canvas, resume and menu on the pause canvas, replay and menu on the result.</summary>
+	/// <summary>The run's buttons: strike and pause on the play canvas, resume and menu on the pause canvas, menu on the result.</summary>
 	static void Run_Panels(Component hero, Canvas ui, Canvas pause, Canvas gameOver, GameObject win_Lose_Panel)
 	{
 		pause.enabled = false;
@@ -86,9 +90,6 @@ public static partial class Scenes
 		Click(hero, "Resume_Game", pause.gameObject);
 		Menu_Button(pause.gameObject);
 		Menu_Button(gameOver.gameObject);
-		var replay = Make<Z_Loadding>("Replay", null, gameOver.gameObject);
-		replay.levelLoadScene.SetActive(false);
-		Click(replay, "OnClickButton", gameOver.gameObject);
 	}
 
 	/// <summary>Three background pieces, 18.5 apart, that leapfrog the player.</summary>

@@ -122,6 +122,8 @@ public class PlanetTests : GameTest
 		Play("wait 3.1");
 		Assert.True(Get<ZZ_Player_Boss>("Hero").gameOver_Canvas.enabled);
 		Assert.Equal("10/10", Text("state_Challenge_Text"));
+		// Z_Loadding replays the planet run only: the boss run's result has no replay.
+		Assert.DoesNotContain(Engine.Objects(false), g => g.GetComponent<Z_Loadding>() != null);
 		var won = Pref("TOTAL_BALL");
 		Assert.True(won > 400);
 
