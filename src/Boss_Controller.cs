@@ -2297,6 +2297,7 @@ public class Boss_Controller : MonoBehaviour {
 				audi_Boss.clip = clip_Audi_Boss [8];
 				audi_Boss.Stop ();
 				audi_Boss.Play ();
+				return;
 			}
 			break;
 		case 2:

@@ -1003,7 +1003,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                             saiyan_Ability_Text[1].text = "HP: +6000";
                             saiyan_Ability_Text[2].text = "Ki: 450%";
                             saiyan_Effect[0].color = new Color(0f, 1f, 0f, 1f);
-                            saiyan_Effect[1].color = new Color(1f, 0.8f, 0f, 0.5f);
+                            saiyan_Effect[1].color = new Color(0f, 1f, 0f, 0.5f);
                             saiyan_Lightning.SetActive(true);
                             up_Saiyan_Image.sprite = sprite_B_Goly_Icon[0];
                             break;

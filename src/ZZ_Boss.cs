@@ -312,9 +312,9 @@ public class ZZ_Boss : MonoBehaviour {
 				// Set first so no further strikes count while the completion panel is delayed.
 				z_player_Boss.is_GameOver = true;
 				number_Planet_Record = PlayerPrefs.GetInt ("B_CHALLENGE_1");
-				// Shown and saved without comparing to the stored record. Since a goal run stops
-				// at the goal count, a stored value at the goal gives a bonus of 0.
-				record_Text.enabled = true; // word new record
+				// Saved without comparing to the stored record; the label shows only a beaten one.
+				// Since a goal run stops at the goal count, a stored value at the goal gives a bonus of 0.
+				record_Text.enabled = planet_Number_Destroy > number_Planet_Record; // word new record
 				bouns_Incret_Planet = planet_Number_Destroy - number_Planet_Record;
 				z_player_Boss.Set_Bouns_Ball (bouns_Incret_Planet*20, bouns_Incret_Planet*5);// All Star Bouns - Ball Bouns
 				state_Challenge_Text.text ="10/10";
@@ -331,7 +331,7 @@ public class ZZ_Boss : MonoBehaviour {
 			if(planet_Number_Destroy >= 20 ){ // if player can handling 20 planets
 				z_player_Boss.is_GameOver = true;
 				number_Planet_Record = PlayerPrefs.GetInt ("B_CHALLENGE_2");
-				record_Text.enabled = true; // word new record
+				record_Text.enabled = planet_Number_Destroy > number_Planet_Record; // word new record
 				bouns_Incret_Planet = planet_Number_Destroy - number_Planet_Record;
 				z_player_Boss.Set_Bouns_Ball (bouns_Incret_Planet*20, bouns_Incret_Planet*5);// All Star Bouns - Ball Bouns
 				state_Challenge_Text.text = "20/20";
@@ -346,7 +346,7 @@ public class ZZ_Boss : MonoBehaviour {
 			if(planet_Number_Destroy >= 30 ){ // if player can handling 30 planets
 				z_player_Boss.is_GameOver = true;
 				number_Planet_Record = PlayerPrefs.GetInt ("B_CHALLENGE_3");
-				record_Text.enabled = true; // word new record
+				record_Text.enabled = planet_Number_Destroy > number_Planet_Record; // word new record
 				bouns_Incret_Planet = planet_Number_Destroy - number_Planet_Record;
 				z_player_Boss.Set_Bouns_Ball (bouns_Incret_Planet*20, bouns_Incret_Planet*5);// All Star Bouns - Ball Bouns
 				state_Challenge_Text.text ="30/30";
@@ -361,7 +361,7 @@ public class ZZ_Boss : MonoBehaviour {
 			if(planet_Number_Destroy >= 40 ){ // if player can handling 40 planets
 				z_player_Boss.is_GameOver = true;
 				number_Planet_Record = PlayerPrefs.GetInt ("B_CHALLENGE_4");
-				record_Text.enabled = true; // word new record
+				record_Text.enabled = planet_Number_Destroy > number_Planet_Record; // word new record
 				bouns_Incret_Planet = planet_Number_Destroy - number_Planet_Record;
 				z_player_Boss.Set_Bouns_Ball (bouns_Incret_Planet*20, bouns_Incret_Planet*5);// All Star Bouns - Ball Bouns
 				state_Challenge_Text.text = "40/40";

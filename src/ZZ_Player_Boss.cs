@@ -946,6 +946,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 				break ;
 
 				default :
+					ani.SetTrigger ("Run") ;
 				break ;
 			}
 			audi.clip = audi_Clip [2] ;

@@ -488,7 +488,7 @@ public class Z_Planets : MonoBehaviour {
 
 				number_Planet_Record = PlayerPrefs.GetInt ("P_CHALLENGE_1");
 
-				record_Text.enabled = true;
+				record_Text.enabled = planet_Number_Destroy > number_Planet_Record;
 				// The bonus here is the count minus the stored record, and the count is written
 				// back even if it is not higher than that record.
 				bouns_Incret_Planet = planet_Number_Destroy - number_Planet_Record;
@@ -515,7 +515,7 @@ public class Z_Planets : MonoBehaviour {
 
 				number_Planet_Record = PlayerPrefs.GetInt ("P_CHALLENGE_2");
 
-				record_Text.enabled = true;
+				record_Text.enabled = planet_Number_Destroy > number_Planet_Record;
 				bouns_Incret_Planet = planet_Number_Destroy - number_Planet_Record;
 				z_Con.Set_Bouns_Ball (bouns_Incret_Planet * 20, bouns_Incret_Planet * 5);
 
@@ -539,7 +539,7 @@ public class Z_Planets : MonoBehaviour {
 
 				number_Planet_Record = PlayerPrefs.GetInt ("P_CHALLENGE_3");
 
-				record_Text.enabled = true;
+				record_Text.enabled = planet_Number_Destroy > number_Planet_Record;
 				bouns_Incret_Planet = planet_Number_Destroy - number_Planet_Record;
 				z_Con.Set_Bouns_Ball (bouns_Incret_Planet * 20, bouns_Incret_Planet * 5);
 
@@ -563,7 +563,7 @@ public class Z_Planets : MonoBehaviour {
 
 				number_Planet_Record = PlayerPrefs.GetInt ("P_CHALLENGE_4");
 
-				record_Text.enabled = true;
+				record_Text.enabled = planet_Number_Destroy > number_Planet_Record;
 				bouns_Incret_Planet = planet_Number_Destroy - number_Planet_Record;
 				z_Con.Set_Bouns_Ball (bouns_Incret_Planet * 20, bouns_Incret_Planet * 5);
 

@@ -788,7 +788,7 @@ public class Z_PlayerController : MonoBehaviour
 
 				break;
 			default:
-
+				ani.SetTrigger ("Run");
 				break;
 			}
 
