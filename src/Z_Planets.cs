@@ -89,8 +89,8 @@ public class Z_Planets : MonoBehaviour {
 	/// </summary>
 	private void Clrack_Piece(){
 
-		// A negative force matches no branch, so nothing happens at all.
-		if (force_Clrack >= 0 && force_Clrack < 9) {
+		// A force just below 0, from a press as the falling meter turns, is a miss of this band too.
+		if (force_Clrack < 9) {
 			ani.SetTrigger ("Clrack 1");
 			mirror_Ani.SetTrigger ("Mirror 1");
 

@@ -114,6 +114,21 @@ public class PlanetTests : GameTest
 	}
 
 	[Fact]
+	public void A_strike_as_the_falling_meter_turns_at_0_is_a_miss()
+	{
+		Play("load Menu_Planet", "press Enter_Planet_1", "run 1", "event Hero Begin_Scene");
+		var meter = Get<Slider>("power_Slider");
+		bool turned = false;
+		for (int i = 0; i < 2000 && !(turned && meter.value == 0); i++) {
+			Play("run 1");
+			turned |= meter.value >= 100;
+		}
+		Play("press On_Attack_Planets", "event Hero Planet_exploy");
+		Assert.True(Get<Z_PlayerController>("Hero").is_GameOver);
+		Assert.Equal("Clrack 1", Get<Animator>("Planet").lastTrigger);
+	}
+
+	[Fact]
 	public void A_planet_boss_run_wins_at_the_goal_and_a_miss_loses()
 	{
 		Play("load Menu_Planet", "press Enter_Boss_1", "run 1", "event Hero Begin_Scene");
