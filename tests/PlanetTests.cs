@@ -8,11 +8,16 @@ public class PlanetTests : GameTest
 	/// <summary>Runs until the hero stands at the target and the meter shows a hit (90+) or a miss (30-60), then strikes.</summary>
 	void Strike(bool hit)
 	{
+		Strike(v => hit ? v >= 90 : v >= 30 && v < 60);
+	}
+
+	/// <summary>Runs frames until the meter's value meets the condition, then strikes.</summary>
+	void Strike(System.Func<float, bool> at)
+	{
 		var meter = Get<Slider>("power_Slider");
 		for (int i = 0; i < 2000; i++) {
 			Play("run 1");
-			var v = meter.value;
-			if (hit ? v >= 90 : v >= 30 && v < 60) break;
+			if (at(meter.value)) break;
 		}
 		Play("press On_Attack_Planets");
 	}
@@ -117,13 +122,9 @@ public class PlanetTests : GameTest
 	public void A_strike_as_the_falling_meter_turns_at_0_is_a_miss()
 	{
 		Play("load Menu_Planet", "press Enter_Planet_1", "run 1", "event Hero Begin_Scene");
-		var meter = Get<Slider>("power_Slider");
 		bool turned = false;
-		for (int i = 0; i < 2000 && !(turned && meter.value == 0); i++) {
-			Play("run 1");
-			turned |= meter.value >= 100;
-		}
-		Play("press On_Attack_Planets", "event Hero Planet_exploy");
+		Strike(v => (turned |= v >= 100) && v == 0);
+		Play("event Hero Planet_exploy");
 		Assert.True(Get<Z_PlayerController>("Hero").is_GameOver);
 		Assert.Equal("Clrack 1", Get<Animator>("Planet").lastTrigger);
 	}
