@@ -15,14 +15,14 @@ public class Ball_Skill_Controller : MonoBehaviour
         is_Exploy_Ball = false;
     }
     /// <summary>
-    /// a is the speed in units per second, b is the z rotation in degrees, and c is the world point
-    /// the ball flies to.
+    /// ball_Speed is the speed in units per second, angle_Z is the z rotation in degrees, and
+    /// target_Pos is the world point the ball flies to.
     /// </summary>
-    public void Add_Para_Ball( float a, float b, Vector3 c)
+    public void Add_Para_Ball( float ball_Speed, float angle_Z, Vector3 target_Pos)
     {
-        speed = a;
-        target_Objec = c;
-        transform.eulerAngles = Vector3.forward * b;
+        speed = ball_Speed;
+        target_Objec = target_Pos;
+        transform.eulerAngles = Vector3.forward * angle_Z;
     }
     private void Update()
     {

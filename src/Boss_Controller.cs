@@ -187,7 +187,7 @@ public class Boss_Controller : MonoBehaviour {
 	/// the HUD widgets. It must run before the boss begins, because Update and the hit handler
 	/// write to the slider and text it stores.
 	/// </summary>
-	public void Add_Ability_Boss (int boss_Heath,int boss_Dame_,Slider his_Slider,Text B_Saiyan_Power,Text B_Combat_Power) {
+	public void Add_Ability_Boss (int boss_Heath,int boss_Dame_,Slider heath_Slider,Text B_Saiyan_Power,Text B_Combat_Power) {
 		// Mode 1 scales health and damage by the challenger round: rounds 1 to 4 multiply health
 		// by 1.5, 2, 3 and 4 and damage by 1, 1.2, 1.4 and 1.6. Any other round leaves both as
 		// they were.
@@ -227,7 +227,7 @@ public class Boss_Controller : MonoBehaviour {
 
 		B_Combat_Power.text = string.Empty + b_Combat_power_Value;
 
-		heath_Boss_Slider = his_Slider;
+		heath_Boss_Slider = heath_Slider;
 		boss_Power_Text = B_Saiyan_Power;
 
 		// Each fight starts at 150 power, which puts the first decisions in the middle tier (50 to
@@ -1212,7 +1212,7 @@ public class Boss_Controller : MonoBehaviour {
 	}
 
 	// dame player xuong
-	public void Add_Dame_Player_Hit_Boss (int dame) {
+	public void Add_Dame_Player_Hit_Boss (int hit_Type) {
 		if (is_Boss_Dash) {
 			return;
 		}
@@ -1230,7 +1230,7 @@ public class Boss_Controller : MonoBehaviour {
 
 		// Case 0 deals 30% of player damage, truncated, e.g. 25 becomes (int)7.5 = 7. There is no
 		// camera shake and no player energy gain.
-		switch (dame) {
+		switch (hit_Type) {
 		case 0:
 
 			// While blocking, each hit drains power instead of health. Once the drain would take

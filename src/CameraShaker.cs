@@ -54,11 +54,11 @@ public class CameraShaker : MonoBehaviour {
 		}
 	}
 	
-	public void Begin_Camera_Shaker(float a, float b, float c)
+	public void Begin_Camera_Shaker(float shake_Power, float shake_Duration, float shake_Slow_Down)
 	{
-        power_Shaker = a;
-        duration_Shaker = b;
-        slowDow_Amorn_Shaker = c;
+        power_Shaker = shake_Power;
+        duration_Shaker = shake_Duration;
+        slowDow_Amorn_Shaker = shake_Slow_Down;
         is_Camera_Shaker_Active = true;
 	}
 

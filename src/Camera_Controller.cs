@@ -15,9 +15,9 @@ public class Camera_Controller : MonoBehaviour {
 		game_Con = game_Object.GetComponent<GameController> ();
 	}
 
-	public void Add_Boss_Object(GameObject a)
+	public void Add_Boss_Object(GameObject boss)
 	{
-		boss_GameObject = a;
+		boss_GameObject = boss;
 	}
 
 	// Update is called once per frame

@@ -327,9 +327,9 @@ public class PlayerController : MonoBehaviour
     /// This must be called before anything that reads boss_Object, boss_Comtroll or boss_Ani, which
     /// includes FixedUpdate and most hit and combo handlers.
     /// </summary>
-    public void Load_Boss_Tag(GameObject a)
+    public void Load_Boss_Tag(GameObject boss)
     {
-        boss_Object = a;
+        boss_Object = boss;
         boss_Comtroll = boss_Object.GetComponent<Boss_Controller>();
         boss_Ani = boss_Object.GetComponent<Animator>();
         cb_Scenes_Controll.Start_Combo_Scenes(boss_Object);
@@ -810,7 +810,7 @@ public class PlayerController : MonoBehaviour
         }
     }
 
-    public void Add_Dame_Player_Hit_Dame(int a, int dame)
+    public void Add_Dame_Player_Hit_Dame(int hit_Type, int dame)
     {
         // Hits are ignored while isLost_Win is set. Besides the end of a match, it is also raised
         // during skill 3, the special combo, the mode 1 dash and transformations.
@@ -829,7 +829,7 @@ public class PlayerController : MonoBehaviour
             return;
         }
         // This is set for every hit type and blocks input until Player_End_Hurt_Combo or
-        // Check_Idle_Animation clears it. A value of a with no case only does this and the charge
+        // Check_Idle_Animation clears it. A hit_Type with no case only does this and the charge
         // cancel below.
         is_Player_Hurt = true;
         // Any hit cancels a charge in progress. The charge audio is stopped unconditionally right
@@ -843,7 +843,7 @@ public class PlayerController : MonoBehaviour
         // Hit type selects block cost and reaction. Type 2 is a light hit with no knockback. Types
         // 3, 4 and 6 knock back in mode 1 or knock down in mode 2. Type 5 plays no effect. Only
         // types 2 and 3 feed the boss's energy.
-        switch (a)
+        switch (hit_Type)
         {
 
             case 2:
@@ -2050,7 +2050,7 @@ public class PlayerController : MonoBehaviour
         time_Skill_for_Active[4] = Time_Spect_Combo;
         text_Time_Skill_For_Active[4].enabled = true;
     }
-    public void Check_Spect_Combo_Player_Boss(int a = 0)
+    public void Check_Spect_Combo_Player_Boss(int random_Side = 0)
     {
         switch (LevelController.number_Fly_Or_Nomar_Or_BossTown)
         {
@@ -2136,8 +2136,8 @@ public class PlayerController : MonoBehaviour
                 {
                     // Random.Range with ints excludes the maximum, so this yields 1 or 2. The
                     // default parameter value is always overwritten.
-                    a = Random.Range(1, 3);
-                    if (a == 1)
+                    random_Side = Random.Range(1, 3);
+                    if (random_Side == 1)
                     {
                         transform.position = new Vector3(boss_Object.transform.position.x + 1.5f, transform.position.y, 0);
                         transform.localScale = new Vector3(1, 1, 1);
@@ -2145,7 +2145,7 @@ public class PlayerController : MonoBehaviour
                         boss_Object.transform.localScale = new Vector3(-1, 1, 1);
                         ani.SetTrigger("Combo_1");
                     }
-                    if (a == 2)
+                    if (random_Side == 2)
                     {
                         transform.position = new Vector3(boss_Object.transform.position.x - 1.5f, transform.position.y, 0);
                         transform.localScale = new Vector3(-1, 1, 1);
@@ -2156,15 +2156,15 @@ public class PlayerController : MonoBehaviour
                 }
                 else
                 {
-                    a = Random.Range(1, 3);
-                    if (a == 1)
+                    random_Side = Random.Range(1, 3);
+                    if (random_Side == 1)
                     {
                         transform.position = new Vector3(boss_Object.transform.position.x + 1.5f, transform.position.y, 0);
                         transform.localScale = new Vector3(1, 1, 1);
                         boss_Object.transform.localScale = new Vector3(-1, 1, 1);
                         ani.SetTrigger("Combo_2_1");
                     }
-                    if (a == 2)
+                    if (random_Side == 2)
                     {
                         transform.position = new Vector3(boss_Object.transform.position.x - 1.5f, transform.position.y, 0);
                         transform.localScale = new Vector3(-1, 1, 1);

@@ -53,8 +53,8 @@ public class ZZ_Boss : MonoBehaviour {
 		}
 	}
 
-	public void Strike_Planet(float a){
-		force_Clrack = a;
+	public void Strike_Planet(float strike_Force){
+		force_Clrack = strike_Force;
 		Clrack_Piece();
 	}
 	void Clrack_Piece(){
@@ -87,11 +87,11 @@ public class ZZ_Boss : MonoBehaviour {
 			Next_Planets(4 ,100 );
 		}
 	}
-	void Next_Planets(int a, float b){
+	void Next_Planets(int reward_Tier, float shown_Percent){
 		// Counted before the switch, so the first hit already sees 1; the ">= 0" lower bound of
 		// the first tier is never the deciding test.
 		planet_Number_Destroy += 1; // Count 
-		switch (a) {
+		switch (reward_Tier) {
 		case 1:
 			// Reward tiers by destroyed count: 1-4, 5-9, 10-14, 15-19, 20-29, 30 and up. A
 			// stronger band gives more in the same tier, e.g. at count 12 band 1 gives (4,2) and
@@ -119,7 +119,7 @@ public class ZZ_Boss : MonoBehaviour {
 			phantram_Text.text = "0";
 			// Random.Range with ints excludes the upper bound, so this shows 21 to 30.
 			pow_Text.text =string.Empty+ Random.Range(21,31) +" Pow";
-			phantram_Int = (int)b;
+			phantram_Int = (int)shown_Percent;
 			break;
 
 		case 2:
@@ -145,7 +145,7 @@ public class ZZ_Boss : MonoBehaviour {
 			is_phantram_Run = true;
 			phantram_Text.text = "0";
 			pow_Text.text =string.Empty+ Random.Range(31,40) +" Pow";
-			phantram_Int = (int)b;
+			phantram_Int = (int)shown_Percent;
 			break;
 
 		case 3:
@@ -171,7 +171,7 @@ public class ZZ_Boss : MonoBehaviour {
 			is_phantram_Run = true;
 			phantram_Text.text = "0";
 			pow_Text.text =string.Empty+ Random.Range(42,51) +" Pow";
-			phantram_Int = (int)b;
+			phantram_Int = (int)shown_Percent;
 			break;
 
 		case 4:
@@ -197,7 +197,7 @@ public class ZZ_Boss : MonoBehaviour {
 			is_phantram_Run = true;
 			phantram_Text.text = "0";
 			pow_Text.text =string.Empty+ Random.Range(53,68) +" Pow";
-			phantram_Int = (int)b;
+			phantram_Int = (int)shown_Percent;
 			break;
 		default:
 			break;

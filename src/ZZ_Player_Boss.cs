@@ -294,80 +294,80 @@ public class ZZ_Player_Boss : MonoBehaviour
 
 	/// <summary>
 	/// Adds the level-scaled reward to this run's counters. The scale is float, then truncated
-	/// toward zero. For example, at level 25, a=3 gives (int)7.5 = 7 orbs and b=3 gives (int)3.9 =
-	/// 3 points. The ranges are disjoint, so exactly one branch runs.
+	/// toward zero. For example, at level 25, ball_Amount=3 gives (int)7.5 = 7 orbs and dp_Amount=3
+	/// gives (int)3.9 = 3 points. The ranges are disjoint, so exactly one branch runs.
 	/// </summary>
-	public void Earn_Ball (int a, int b)
+	public void Earn_Ball (int ball_Amount, int dp_Amount)
 	{
 		if (level_Base_Game < 20)
 		{
-			current_Ball = current_Ball + (int) (a * 2f) ;
+			current_Ball = current_Ball + (int) (ball_Amount * 2f) ;
 			z_Ball_Text.text = string.Empty + current_Ball ;
-			current_Dp = current_Dp + b ;
+			current_Dp = current_Dp + dp_Amount ;
 			z_Dp_Text.text = string.Empty + current_Dp ;
 		}
 		
 		if (level_Base_Game >= 20 && level_Base_Game < 50)
 		{
-			current_Ball = current_Ball + (int) (a * 2.5f) ;
+			current_Ball = current_Ball + (int) (ball_Amount * 2.5f) ;
 			z_Ball_Text.text = string.Empty + current_Ball ;
-			current_Dp = current_Dp + (int) (b * 1.3f) ;
+			current_Dp = current_Dp + (int) (dp_Amount * 1.3f) ;
 			z_Dp_Text.text = string.Empty + current_Dp ;
 		}
 		
 		if (level_Base_Game >= 50 && level_Base_Game < 80)
 		{
-			current_Ball = current_Ball + (int) (a * 3f) ;
+			current_Ball = current_Ball + (int) (ball_Amount * 3f) ;
 			z_Ball_Text.text = string.Empty + current_Ball ;
-			current_Dp = current_Dp + (int) (b * 1.6f) ;
+			current_Dp = current_Dp + (int) (dp_Amount * 1.6f) ;
 			z_Dp_Text.text = string.Empty + current_Dp ;
 		}
 		
 		if (level_Base_Game >= 80 && level_Base_Game < 110)
 		{
-			current_Ball = current_Ball + (int) (a * 3.5f) ;
+			current_Ball = current_Ball + (int) (ball_Amount * 3.5f) ;
 			z_Ball_Text.text = string.Empty + current_Ball ;
-			current_Dp = current_Dp + (int) (b * 2f) ;
+			current_Dp = current_Dp + (int) (dp_Amount * 2f) ;
 			z_Dp_Text.text = string.Empty + current_Dp ;
 		}
 		
 		if (level_Base_Game >= 110 && level_Base_Game < 140)
 		{
-			current_Ball = current_Ball + (int) (a * 4f) ;
+			current_Ball = current_Ball + (int) (ball_Amount * 4f) ;
 			z_Ball_Text.text = string.Empty + current_Ball ;
-			current_Dp = current_Dp + (int) (b * 2.3f) ;
+			current_Dp = current_Dp + (int) (dp_Amount * 2.3f) ;
 			z_Dp_Text.text = string.Empty + current_Dp ;
 		}
 		
 		if (level_Base_Game >= 140 && level_Base_Game < 170)
 		{
-			current_Ball = current_Ball + (int) (a * 4.5f) ;
+			current_Ball = current_Ball + (int) (ball_Amount * 4.5f) ;
 			z_Ball_Text.text = string.Empty + current_Ball ;
-			current_Dp = current_Dp + (int) (b * 2.6f) ;
+			current_Dp = current_Dp + (int) (dp_Amount * 2.6f) ;
 			z_Dp_Text.text = string.Empty + current_Dp ;
 		}
 		
 		if (level_Base_Game >= 170 && level_Base_Game < 200)
 		{
-			current_Ball = current_Ball + (int) (a * 5f) ;
+			current_Ball = current_Ball + (int) (ball_Amount * 5f) ;
 			z_Ball_Text.text = string.Empty + current_Ball ;
-			current_Dp = current_Dp + (int) (b * 3f) ;
+			current_Dp = current_Dp + (int) (dp_Amount * 3f) ;
 			z_Dp_Text.text = string.Empty + current_Dp ;
 		}
 		
 		if (level_Base_Game >= 200 && level_Base_Game < 230)
 		{
-			current_Ball = current_Ball + (int) (a * 5.5f) ;
+			current_Ball = current_Ball + (int) (ball_Amount * 5.5f) ;
 			z_Ball_Text.text = string.Empty + current_Ball ;
-			current_Dp = current_Dp + (int) (b * 3.3f) ;
+			current_Dp = current_Dp + (int) (dp_Amount * 3.3f) ;
 			z_Dp_Text.text = string.Empty + current_Dp ;
 		}
 		
 		if (level_Base_Game >= 230)
 		{
-			current_Ball = current_Ball + (int) (a * 6f) ;
+			current_Ball = current_Ball + (int) (ball_Amount * 6f) ;
 			z_Ball_Text.text = string.Empty + current_Ball ;
-			current_Dp = current_Dp + (int) (b * 3.5f) ;
+			current_Dp = current_Dp + (int) (dp_Amount * 3.5f) ;
 			z_Dp_Text.text = string.Empty + current_Dp ;
 		}
 	}
@@ -376,60 +376,60 @@ public class ZZ_Player_Boss : MonoBehaviour
 	/// Uses the same tier table as Earn_Ball, but it overwrites the bonus instead of adding to it,
 	/// so only the last call counts. Lost_Game_Player adds the bonus on top of the earned amounts.
 	/// </summary>
-	public void Set_Bouns_Ball (int a, int b)
+	public void Set_Bouns_Ball (int ball_Amount, int dp_Amount)
 	{
 		if (level_Base_Game < 20)
 		{
-			bouns_Ball = (int) (a * 2f) ;
-			bouns_Dp = b ;
+			bouns_Ball = (int) (ball_Amount * 2f) ;
+			bouns_Dp = dp_Amount ;
 		}
 		
 		if (level_Base_Game >= 20 && level_Base_Game < 50)
 		{
-			bouns_Ball = (int) (a * 2.5f) ;
-			bouns_Dp = (int) (b * 1.3f) ;
+			bouns_Ball = (int) (ball_Amount * 2.5f) ;
+			bouns_Dp = (int) (dp_Amount * 1.3f) ;
 		}
 		
 		if (level_Base_Game >= 50 && level_Base_Game < 80)
 		{
-			bouns_Ball = (int) (a * 3f) ;
-			bouns_Dp = (int) (b * 1.6f) ;
+			bouns_Ball = (int) (ball_Amount * 3f) ;
+			bouns_Dp = (int) (dp_Amount * 1.6f) ;
 		}
 		
 		if (level_Base_Game >= 80 && level_Base_Game < 110)
 		{
-			bouns_Ball = (int) (a * 3.5f) ;
-			bouns_Dp = (int) (b * 2f) ;
+			bouns_Ball = (int) (ball_Amount * 3.5f) ;
+			bouns_Dp = (int) (dp_Amount * 2f) ;
 		}
 		
 		if (level_Base_Game >= 110 && level_Base_Game < 140)
 		{
-			bouns_Ball = (int) (a * 4f) ;
-			bouns_Dp = (int) (b * 2.3f) ;
+			bouns_Ball = (int) (ball_Amount * 4f) ;
+			bouns_Dp = (int) (dp_Amount * 2.3f) ;
 		}
 		
 		if (level_Base_Game >= 140 && level_Base_Game < 170)
 		{
-			bouns_Ball = (int) (a * 4.5f) ;
-			bouns_Dp = (int) (b * 2.6f) ;
+			bouns_Ball = (int) (ball_Amount * 4.5f) ;
+			bouns_Dp = (int) (dp_Amount * 2.6f) ;
 		}
 		
 		if (level_Base_Game >= 170 && level_Base_Game < 200)
 		{
-			bouns_Ball = (int) (a * 5f) ;
-			bouns_Dp = (int) (b * 3f) ;
+			bouns_Ball = (int) (ball_Amount * 5f) ;
+			bouns_Dp = (int) (dp_Amount * 3f) ;
 		}
 		
 		if (level_Base_Game >= 200 && level_Base_Game < 230)
 		{
-			bouns_Ball = (int) (a * 5.5f) ;
-			bouns_Dp = (int) (b * 3.3f) ;
+			bouns_Ball = (int) (ball_Amount * 5.5f) ;
+			bouns_Dp = (int) (dp_Amount * 3.3f) ;
 		}
 		
 		if (level_Base_Game >= 230)
 		{
-			bouns_Ball = (int) (a * 6f) ;
-			bouns_Dp = (int) (b * 3.5f) ;
+			bouns_Ball = (int) (ball_Amount * 6f) ;
+			bouns_Dp = (int) (dp_Amount * 3.5f) ;
 		}
 	}
 	public void On_Attack_Planets ()
@@ -1035,9 +1035,9 @@ public class ZZ_Player_Boss : MonoBehaviour
 	/// Random.Range(1, 3), which gives 1 or 2, so an ad shows half the time. A value of 2 always
 	/// qualifies for an ad.
 	/// </summary>
-	public void Win_Lose_Game_Panel_Fun (int a)
+	public void Win_Lose_Game_Panel_Fun (int lost_Win)
 	{
-		check_Lost_Win = a ;
+		check_Lost_Win = lost_Win ;
 
 		if (check_Lost_Win == 1)
 		{

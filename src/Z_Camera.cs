@@ -39,8 +39,8 @@ public class Z_Camera : MonoBehaviour {
                 if (duration_Shaker > 0) {
                     camera_Trans.localPosition = start_Position + Random.insideUnitSphere *
                                                  power_Shaker;
-                    // Duration drains at deltaTime times the slowdown rate; for example, b = 1 and
-                    // c = 2 ends the shake after about 0.5 seconds.
+                    // Duration drains at deltaTime times the slowdown rate; for example,
+                    // shake_Duration = 1 and shake_Slow_Down = 2 ends the shake after about 0.5 seconds.
                     duration_Shaker -= Time.deltaTime * slowDow_Amorn_Shaker;
                 }
                 else {
@@ -55,10 +55,10 @@ public class Z_Camera : MonoBehaviour {
 
 
 
-    public void Begin_Camera_Shaker(float a, float b, float c) {
-        power_Shaker = a;
-        duration_Shaker = b;
-        slowDow_Amorn_Shaker = c;
+    public void Begin_Camera_Shaker(float shake_Power, float shake_Duration, float shake_Slow_Down) {
+        power_Shaker = shake_Power;
+        duration_Shaker = shake_Duration;
+        slowDow_Amorn_Shaker = shake_Slow_Down;
         is_Camera_Shaker_Active = true;
     }
 

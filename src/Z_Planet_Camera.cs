@@ -68,10 +68,10 @@ public class Z_Planet_Camera : MonoBehaviour {
 
 	}
 
-	public void Begin_Camera_Shaker(float a, float b, float c){
-		power_Shaker = a;
-		duration_Shaker = b;
-		slowDow_Amorn_Shaker = c;
+	public void Begin_Camera_Shaker(float shake_Power, float shake_Duration, float shake_Slow_Down){
+		power_Shaker = shake_Power;
+		duration_Shaker = shake_Duration;
+		slowDow_Amorn_Shaker = shake_Slow_Down;
 
 		is_Camera_Shaker_Active = true;
 	}

@@ -76,8 +76,8 @@ public class Z_Planets : MonoBehaviour {
 
 	}
 
-	public void Strike_Planet(float a){
-		force_Clrack = a;
+	public void Strike_Planet(float strike_Force){
+		force_Clrack = strike_Force;
 
 		Clrack_Piece ();
 	}
@@ -220,15 +220,15 @@ public class Z_Planets : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// `a` is the reward tier from 1 to 4 and `b` is the percentage to show.
+	/// `reward_Tier` is the reward tier from 1 to 4 and `shown_Percent` is the percentage to show.
 	/// </summary>
-	private void Next_Planets(int a, float b){
+	private void Next_Planets(int reward_Tier, float shown_Percent){
 
 		// The count is increased before the reward table is read, so the first planet destroyed
 		// counts as 1 and falls in the under-5 tier.
 		planet_Number_Destroy += 1;
 
-		switch (a) {
+		switch (reward_Tier) {
 		case 1:
 
 			if (planet_Number_Destroy >= 0 && planet_Number_Destroy < 5) {
@@ -250,7 +250,7 @@ public class Z_Planets : MonoBehaviour {
 			phantram_Text.text = "0";
 			// The int overload of Random.Range excludes its maximum, so this shows 21 to 30.
 			pow_Text.text = "" + Random.Range (21, 31) + " Pow";
-			phantram_Int = (int)b;
+			phantram_Int = (int)shown_Percent;
 
 			break;
 
@@ -274,7 +274,7 @@ public class Z_Planets : MonoBehaviour {
 			is_phantram_Run = true;
 			phantram_Text.text = "0";
 			pow_Text.text = "" + Random.Range (31, 40) + " Pow";
-			phantram_Int = (int)b;
+			phantram_Int = (int)shown_Percent;
 
 			break;
 
@@ -298,7 +298,7 @@ public class Z_Planets : MonoBehaviour {
 			is_phantram_Run = true;
 			phantram_Text.text = "0";
 			pow_Text.text = "" + Random.Range (42, 51) + " Pow";
-			phantram_Int = (int)b;
+			phantram_Int = (int)shown_Percent;
 
 			break;
 
@@ -322,7 +322,7 @@ public class Z_Planets : MonoBehaviour {
 			is_phantram_Run = true;
 			phantram_Text.text = "0";
 			pow_Text.text = "" + Random.Range (53, 68) + " Pow";
-			phantram_Int = (int)b;
+			phantram_Int = (int)shown_Percent;
 
 			break;
 		}

@@ -291,83 +291,83 @@ public class Z_PlayerController : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Adds coins (a) and points (b) for this run, scaled by the saved level in bands of 30 from 20
-	/// upward. At level 25, a = 10 and b = 10 give +25 coins and +13 points. Results are truncated,
-	/// so a = 3 gives (int)7.5 = 7.
+	/// Adds coins (ball_Amount) and points (dp_Amount) for this run, scaled by the saved level in
+	/// bands of 30 from 20 upward. At level 25, ball_Amount = 10 and dp_Amount = 10 give +25 coins
+	/// and +13 points. Results are truncated, so ball_Amount = 3 gives (int)7.5 = 7.
 	/// </summary>
-	public void Earn_Ball(int a, int b) {
+	public void Earn_Ball(int ball_Amount, int dp_Amount) {
 
 		// The bands do not overlap, so exactly one branch runs for any level, negative levels
 		// included.
 		if (level_Base_Game < 20) {
-			current_Ball = current_Ball + (int)(a * 2.0f);
+			current_Ball = current_Ball + (int)(ball_Amount * 2.0f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(b);
+			current_Dp = current_Dp + (int)(dp_Amount);
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
 		if (level_Base_Game >= 20 && level_Base_Game < 50) {
-			current_Ball = current_Ball + (int)(a * 2.5f);
+			current_Ball = current_Ball + (int)(ball_Amount * 2.5f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(b * 1.3f);
+			current_Dp = current_Dp + (int)(dp_Amount * 1.3f);
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
 		if (level_Base_Game >= 50 && level_Base_Game < 80) {
-			current_Ball = current_Ball + (int)(a * 3.0f);
+			current_Ball = current_Ball + (int)(ball_Amount * 3.0f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(b * 1.6f);
+			current_Dp = current_Dp + (int)(dp_Amount * 1.6f);
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
 		if (level_Base_Game >= 80 && level_Base_Game < 110) {
-			current_Ball = current_Ball + (int)(a * 3.5f);
+			current_Ball = current_Ball + (int)(ball_Amount * 3.5f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(b * 2.0f);
+			current_Dp = current_Dp + (int)(dp_Amount * 2.0f);
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
 		if (level_Base_Game >= 110 && level_Base_Game < 140) {
-			current_Ball = current_Ball + (int)(a * 4.0f);
+			current_Ball = current_Ball + (int)(ball_Amount * 4.0f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(b * 2.3f);
+			current_Dp = current_Dp + (int)(dp_Amount * 2.3f);
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
 		if (level_Base_Game >= 140 && level_Base_Game < 170) {
-			current_Ball = current_Ball + (int)(a * 4.5f);
+			current_Ball = current_Ball + (int)(ball_Amount * 4.5f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(b * 2.6f);
+			current_Dp = current_Dp + (int)(dp_Amount * 2.6f);
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
 		if (level_Base_Game >= 170 && level_Base_Game < 200) {
-			current_Ball = current_Ball + (int)(a * 5.0f);
+			current_Ball = current_Ball + (int)(ball_Amount * 5.0f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(b * 3.0f);
+			current_Dp = current_Dp + (int)(dp_Amount * 3.0f);
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
 		if (level_Base_Game >= 200 && level_Base_Game < 230) {
-			current_Ball = current_Ball + (int)(a * 5.5f);
+			current_Ball = current_Ball + (int)(ball_Amount * 5.5f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(b * 3.3f);
+			current_Dp = current_Dp + (int)(dp_Amount * 3.3f);
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
 		if (level_Base_Game >= 230) {
-			current_Ball = current_Ball + (int)(a * 6.0f);
+			current_Ball = current_Ball + (int)(ball_Amount * 6.0f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(b * 3.5f);
+			current_Dp = current_Dp + (int)(dp_Amount * 3.5f);
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
@@ -380,51 +380,51 @@ public class Z_PlayerController : MonoBehaviour
 	/// Uses the same level bands as Earn_Ball. It replaces the bonus rather than adding to it, so
 	/// only the last call before game over counts.
 	/// </summary>
-	public void Set_Bouns_Ball(int a, int b) {
+	public void Set_Bouns_Ball(int ball_Amount, int dp_Amount) {
 
 		if (level_Base_Game < 20) {
-			bouns_Ball = (int)(a * 2.0f);
-			bouns_Dp = (int)(b);
+			bouns_Ball = (int)(ball_Amount * 2.0f);
+			bouns_Dp = (int)(dp_Amount);
 		}
 
 		if (level_Base_Game >= 20 && level_Base_Game < 50) {
-			bouns_Ball = (int)(a * 2.5f);
-			bouns_Dp = (int)(b * 1.3f);
+			bouns_Ball = (int)(ball_Amount * 2.5f);
+			bouns_Dp = (int)(dp_Amount * 1.3f);
 		}
 
 		if (level_Base_Game >= 50 && level_Base_Game < 80) {
-			bouns_Ball = (int)(a * 3.0f);
-			bouns_Dp = (int)(b * 1.6f);
+			bouns_Ball = (int)(ball_Amount * 3.0f);
+			bouns_Dp = (int)(dp_Amount * 1.6f);
 		}
 
 		if (level_Base_Game >= 80 && level_Base_Game < 110) {
-			bouns_Ball = (int)(a * 3.5f);
-			bouns_Dp = (int)(b * 2.0f);
+			bouns_Ball = (int)(ball_Amount * 3.5f);
+			bouns_Dp = (int)(dp_Amount * 2.0f);
 		}
 
 		if (level_Base_Game >= 110 && level_Base_Game < 140) {
-			bouns_Ball = (int)(a * 4.0f);
-			bouns_Dp = (int)(b * 2.3f);
+			bouns_Ball = (int)(ball_Amount * 4.0f);
+			bouns_Dp = (int)(dp_Amount * 2.3f);
 		}
 
 		if (level_Base_Game >= 140 && level_Base_Game < 170) {
-			bouns_Ball = (int)(a * 4.5f);
-			bouns_Dp = (int)(b * 2.6f);
+			bouns_Ball = (int)(ball_Amount * 4.5f);
+			bouns_Dp = (int)(dp_Amount * 2.6f);
 		}
 
 		if (level_Base_Game >= 170 && level_Base_Game < 200) {
-			bouns_Ball = (int)(a * 5.0f);
-			bouns_Dp = (int)(b * 3.0f);
+			bouns_Ball = (int)(ball_Amount * 5.0f);
+			bouns_Dp = (int)(dp_Amount * 3.0f);
 		}
 
 		if (level_Base_Game >= 200 && level_Base_Game < 230) {
-			bouns_Ball = (int)(a * 5.5f);
-			bouns_Dp = (int)(b * 3.3f);
+			bouns_Ball = (int)(ball_Amount * 5.5f);
+			bouns_Dp = (int)(dp_Amount * 3.3f);
 		}
 
 		if (level_Base_Game >= 230) {
-			bouns_Ball = (int)(a * 6.0f);
-			bouns_Dp = (int)(b * 3.5f);
+			bouns_Ball = (int)(ball_Amount * 6.0f);
+			bouns_Dp = (int)(dp_Amount * 3.5f);
 		}
 
 	}
@@ -868,12 +868,12 @@ public class Z_PlayerController : MonoBehaviour
 	}
 
 	/// <summary>
-	/// a = 1 or a = 2 picks the result sprite. Integer Range(1, 3) gives 1 or 2, so with a = 1 an
-	/// ad is shown half the time. With a = 2 it is always shown. Any other value leaves the
-	/// previous ad choice.
+	/// lost_Win = 1 or 2 picks the result sprite. Integer Range(1, 3) gives 1 or 2, so with 1 an
+	/// ad is shown half the time. With 2 it is always shown. Any other value leaves the previous
+	/// ad choice.
 	/// </summary>
-	public void Win_Lose_Game_Panel_Fun(int a) {
-		check_Lost_Win = a;
+	public void Win_Lose_Game_Panel_Fun(int lost_Win) {
+		check_Lost_Win = lost_Win;
 		if (check_Lost_Win == 1) {
 			win_Lost_Panel_Image.sprite = lost_Win_Sprite [0];
 				random_Show_Ads = UnityEngine.Random.Range (1, 3);
