@@ -142,14 +142,14 @@ public class Boss_Controller : MonoBehaviour {
 		ball_Con = new Ball_Skill_Controller[number_Ball_Skill];
 
 		for (int i = 0; i < number_Ball_Skill; i++) {
-			ball_Object [i] = Instantiate (ball_Skill_Peafabs, new Vector3 (100, 100, 0), Quaternion.identity) as GameObject;
+			ball_Object [i] = Instantiate (ball_Skill_Peafabs, new Vector3 (100, 100, 0), Quaternion.identity);
 			ball_Con [i] = ball_Object [i].GetComponent<Ball_Skill_Controller> ();
 		}
 
 		// skill_2
 
 		boss_Skill_2_Peafabs = Resources.Load (boss_Skill_2_Name) as GameObject;
-		boss_Skill_2_Object = Instantiate (boss_Skill_2_Peafabs, new Vector3 (100, 100, 0), Quaternion.identity) as GameObject;
+		boss_Skill_2_Object = Instantiate (boss_Skill_2_Peafabs, new Vector3 (100, 100, 0), Quaternion.identity);
 		boss_Skill_2_Con = boss_Skill_2_Object.GetComponent<Ball_Skill_Controller> ();
 
 		is_Get_Combo_Player_Active = false;
@@ -200,15 +200,15 @@ public class Boss_Controller : MonoBehaviour {
 				boss_Dame = boss_Dame_;
 				break;
 			case 2:
-				start_heath_Boss = (int)(boss_Heath * 2);
+				start_heath_Boss = boss_Heath * 2;
 				boss_Dame = (int)(boss_Dame_ * 1.2f);
 				break;
 			case 3:
-				start_heath_Boss = (int)(boss_Heath * 3);
+				start_heath_Boss = boss_Heath * 3;
 				boss_Dame = (int)(boss_Dame_ * 1.4f);
 				break;
 			case 4:
-				start_heath_Boss = (int)(boss_Heath * 4);
+				start_heath_Boss = boss_Heath * 4;
 				boss_Dame = (int)(boss_Dame_ * 1.6f);
 				break;
 			}
@@ -233,7 +233,7 @@ public class Boss_Controller : MonoBehaviour {
 		// Each fight starts at 150 power, which puts the first decisions in the middle tier (50 to
 		// 199).
 		current_Power_Enegi = 150;
-		boss_Power_Text.text = string.Empty + current_Power_Enegi + "%";;
+		boss_Power_Text.text = string.Empty + current_Power_Enegi + "%";
 
 		// Power gain per frame while charging rises with the maximum, from 1 at 250 to 2 at 500. A
 		// maximum not listed here falls back to 1.
@@ -1676,7 +1676,7 @@ public class Boss_Controller : MonoBehaviour {
             break;
 
 		case 9:
-			if (!UIButton. tutorial_GameMore) {
+			if (!UIButton.tutorial_GameMore) {
 				current_Heath_Boss = current_Heath_Boss - PlayerController.current_Dame_Player * 6;
 			}
 			heath_Boss_Slider.value = current_Heath_Boss;
@@ -1962,7 +1962,7 @@ public class Boss_Controller : MonoBehaviour {
 			speed_Combo = 20;
 			player_Combo_2_Step = 4;
 			is_Next_Combo = true;
-			is_Begin_Combo = true;;
+			is_Begin_Combo = true;
 			break;
 
 		case 4:

@@ -26,11 +26,11 @@ public partial class GameController : MonoBehaviour
 					// Instantiate throws. This draw, the two reward draws and the background draw
 					// all consume the shared UnityEngine.Random state in this order, so reordering
 					// them changes the results under a fixed seed.
-					boss_Parfabs = Resources.Load(string.Empty + boss_Tutorial_Name[UnityEngine.Random.Range(0, boss_Tutorial_Name.Length)] + string.Empty) as GameObject;
+					boss_Parfabs = Resources.Load(string.Empty + boss_Tutorial_Name[UnityEngine.Random.Range(0, boss_Tutorial_Name.Length)]) as GameObject;
 					// The boss is always placed at posSpawnBoss with no rotation. boss_Object is
 					// simply overwritten, and this method does nothing with any boss it referenced
 					// before.
-					boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+					boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 					// This counter is set to 1 in both mode 1 branches. Mode 2 never touches it,
 					// so it keeps its earlier value there.
 					score_Spawn_Boss_Challenger = 1;
@@ -93,8 +93,8 @@ public partial class GameController : MonoBehaviour
 			case 2:
 				if (UIButton.tutorial_GameMore)
 				{
-					boss_Parfabs = Resources.Load(string.Empty + boss_Tutorial_Name[UnityEngine.Random.Range(0, boss_Tutorial_Name.Length)] + string.Empty) as GameObject;
-					boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+					boss_Parfabs = Resources.Load(string.Empty + boss_Tutorial_Name[UnityEngine.Random.Range(0, boss_Tutorial_Name.Length)]) as GameObject;
+					boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 					boss_Con = boss_Object.GetComponent<Boss_Controller>();
 					boss_Con.Add_Ability_Boss(900000, 10, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -131,8 +131,8 @@ public partial class GameController : MonoBehaviour
 							// which then serves as the Resources path. A path that does not
 							// resolve makes Load return null, and Instantiate on the next line
 							// then throws.
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[0] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[0]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(400, 10, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -143,8 +143,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 2:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[0] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[0]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(500, 20, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -155,8 +155,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 3:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[1] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[1]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(650, 30, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -167,8 +167,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 4:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[1] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[1]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(800, 40, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -179,8 +179,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 5:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[2] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[2]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1000, 50, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -191,8 +191,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 6:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[2] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[2]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1200, 60, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -203,8 +203,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 7:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[3] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[3]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1500, 70, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -215,8 +215,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 8:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[3] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[3]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1800, 80, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -227,8 +227,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 9:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[4] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[4]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(2100, 90, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -244,8 +244,8 @@ public partial class GameController : MonoBehaviour
 						// not monotonic level over level, and code that compares stats across
 						// levels cannot assume it is.
 						case 10:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[4] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[4]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							// This is the first time health and power are passed at a peak value.
 							// The power of 150 is later undercut by levels 11 to 14 (115 to 160),
@@ -262,8 +262,8 @@ public partial class GameController : MonoBehaviour
 						// 115. From here to 19, bouns_Ball stays at the new base of 40 that level
 						// 10 introduced. Each band after a peak keeps part of that peak's step up.
 						case 11:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[5] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[5]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(2500, 115, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -279,8 +279,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 12:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[5] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[5]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(3000, 130, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -291,8 +291,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 13:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[6] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[6]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(3500, 145, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -303,8 +303,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 14:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[6] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[6]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(4100, 160, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -315,8 +315,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 15:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[7] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[7]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(4700, 180, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -327,8 +327,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 16:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[7] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[7]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(5300, 200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -339,8 +339,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 17:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[8] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[8]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(6000, 220, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -351,8 +351,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 18:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[8] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[8]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(6700, 240, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -363,8 +363,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 19:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[9] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[9]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(7500, 260, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -378,8 +378,8 @@ public partial class GameController : MonoBehaviour
 						// 21 drops to 9000, 280 and 60. Its earn_Ball of 35 to 39 has only five
 						// possible values, the narrowest in the 11 to 20 band.
 						case 20:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[9] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[9]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							// Level 20's power of 300 is the same as level 22's, though level 22
 							// has more health (10,000 against 9500).
@@ -395,8 +395,8 @@ public partial class GameController : MonoBehaviour
 						// The tier does not start at a round level, because earn_Point changes at
 						// 21, 35, 51, 66, 81, 111 and 140. Experience here is 3 * 5 + 42 = 57.
 						case 21:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[10] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[10]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(9000, 280, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -407,8 +407,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 22:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[10] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[10]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(10000, 300, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -419,8 +419,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 23:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[11] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[11]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(11000, 325, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -431,8 +431,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 24:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[11] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[11]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(12000, 350, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -443,8 +443,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 25:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[12] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[12]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(13500, 375, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -455,8 +455,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 26:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[12] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[12]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(15000, 400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -467,8 +467,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 27:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[13] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[13]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(17000, 425, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -479,8 +479,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 28:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[13] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[13]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(19000, 450, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 							bouns_Ball = 60;
@@ -490,8 +490,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 29:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[14] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[14]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(21000, 480, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -504,8 +504,8 @@ public partial class GameController : MonoBehaviour
 						// Level 30 is a peak at 25,000 health, while level 31 is lower at 24,000.
 						// bouns_Ball falls from 100 to 80 at the same time.
 						case 30:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[14] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[14]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							// A peak's earn_Ball window is the narrowest of its band. Level 30
 							// draws 55 to 59, level 40 draws 75 to 79, and level 50 draws 90 to
@@ -519,8 +519,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 31:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[15] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[15]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(24000, 500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -531,8 +531,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 32:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[15] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[15]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(27000, 550, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -543,8 +543,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 33:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[16] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[16]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(30000, 600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -555,8 +555,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 34:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[16] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[16]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(33000, 650, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -570,8 +570,8 @@ public partial class GameController : MonoBehaviour
 						// and earn_Dp jumps to 50 to 54 with no 40s step. A band of levels can
 						// therefore carry two reward tiers.
 						case 35:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[17] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[17]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(36000, 700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -582,8 +582,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 36:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[17] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[17]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(39000, 750, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -594,8 +594,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 37:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[18] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[18]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(42000, 800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -606,8 +606,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 38:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[18] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[18]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(45000, 850, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -618,8 +618,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 39:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[19] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[19]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(48000, 900, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -633,8 +633,8 @@ public partial class GameController : MonoBehaviour
 						// and 1000, and level 42 climbs back to 55,000, so 40 and 42 share the
 						// same health with different power.
 						case 40:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[19] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[19]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(55000, 1100, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -645,8 +645,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 41:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[20] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[20]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(50000, 1000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -657,8 +657,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 42:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[20] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[20]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(55000, 1070, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -669,8 +669,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 43:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[21] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[21]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(60000, 1140, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -681,8 +681,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 44:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[21] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[21]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(65000, 1210, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -693,8 +693,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 45:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[22] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[22]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(70000, 1280, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -705,8 +705,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 46:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[22] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[22]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(75000, 1350, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -718,8 +718,8 @@ public partial class GameController : MonoBehaviour
 
 						// Level 47 is the third level on model index 22, after 45 and 46.
 						case 47:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[22] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[22]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(80000, 1420, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -733,8 +733,8 @@ public partial class GameController : MonoBehaviour
 						// 49 reuses index 21. The model order here does not follow the level
 						// order.
 						case 48:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[20] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[20]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(85000, 1490, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -745,8 +745,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 49:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[21] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[21]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(90000, 1560, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -759,8 +759,8 @@ public partial class GameController : MonoBehaviour
 						// Level 50 moves to model index 23, which level 51 shares, with health
 						// 100,000. Experience is 4 * 5 + 100 = 120.
 						case 50:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[23] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[23]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(100000, 1700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -773,8 +773,8 @@ public partial class GameController : MonoBehaviour
 						// Level 51 matches level 50's health of 100,000 but has lower power, 1600
 						// against 1700. earn_Point rises to 5 and earn_Dp to 60 to 69.
 						case 51:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[23] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[23]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(100000, 1600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -787,8 +787,8 @@ public partial class GameController : MonoBehaviour
 						// Levels 52 and 53 use model index 27, the one level 60 uses later. Level
 						// 54 then steps back to index 24.
 						case 52:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[27] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[27]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(110000, 1700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -799,8 +799,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 53:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[27] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[27]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(120000, 1800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -811,8 +811,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 54:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[24] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[24]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(130000, 1900, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -823,8 +823,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 55:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[24] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[24]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(140000, 2000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -835,8 +835,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 56:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[25] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[25]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(150000, 2100, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -847,8 +847,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 57:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[25] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[25]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(160000, 2200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -859,8 +859,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 58:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[26] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[26]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(170000, 2300, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -871,8 +871,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 59:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[26] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[26]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(180000, 2400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -885,8 +885,8 @@ public partial class GameController : MonoBehaviour
 						// Level 60 loads index 27 again, so three non-adjacent levels (52, 53 and
 						// 60) show the same model.
 						case 60:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[27] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[27]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(200000, 2700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -899,8 +899,8 @@ public partial class GameController : MonoBehaviour
 						// Level 61 keeps level 60's health of 200,000 but lowers power from 2700
 						// to 2500. bouns_Ball settles at 200 for 61 to 69.
 						case 61:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[28] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[28]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(200000, 2500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -911,8 +911,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 62:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[28] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[28]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(212000, 2650, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -923,8 +923,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 63:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[29] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[29]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(224000, 2800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -935,8 +935,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 64:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[29] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[29]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(236000, 2950, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -947,8 +947,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 65:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[29] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[29]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(248000, 3100, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -961,8 +961,8 @@ public partial class GameController : MonoBehaviour
 						// earn_Point becomes 6 from level 66, while earn_Dp stays at 60 to 69
 						// until level 70 raises it to 70 to 79.
 						case 66:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[30] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[30]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(260000, 3250, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -973,8 +973,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 67:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[30] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[30]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(272000, 3400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -985,8 +985,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 68:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[31] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[31]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(284000, 3550, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -997,8 +997,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 69:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[31] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[31]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(296000, 3700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1012,8 +1012,8 @@ public partial class GameController : MonoBehaviour
 						// following the index 31 used by 68 and 69. It is also where earn_Dp moves
 						// up to 70 to 79.
 						case 70:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[30] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[30]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(310000, 4000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1024,8 +1024,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 71:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[32] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[32]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(300000, 3800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1036,8 +1036,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 72:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[32] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[32]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(315000, 4000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1048,8 +1048,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 73:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[33] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[33]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(330000, 4200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1060,8 +1060,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 74:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[33] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[33]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(345000, 4400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1072,8 +1072,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 75:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[33] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[33]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(360000, 4600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1084,8 +1084,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 76:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[34] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[34]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(375000, 4800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1096,8 +1096,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 77:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[34] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[34]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(390000, 5000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1108,8 +1108,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 78:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[35] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[35]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(405000, 5200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1120,8 +1120,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 79:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[35] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[35]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(420000, 5400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1134,8 +1134,8 @@ public partial class GameController : MonoBehaviour
 						// Level 80 is the third level on index 35. Its earn_Ball of 150 to 179
 						// breaks the 160 cap used by 71 to 79.
 						case 80:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[35] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[35]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(450000, 6000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1148,8 +1148,8 @@ public partial class GameController : MonoBehaviour
 						// From level 81, earn_Point is 7 and earn_Dp is 85 to 89. This tier holds
 						// for 30 levels, through 110.
 						case 81:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[36] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[36]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(440000, 5500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1160,8 +1160,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 82:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[36] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[36]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(460000, 5750, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1172,8 +1172,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 83:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[37] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[37]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(480000, 6000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1184,8 +1184,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 84:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[37] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[37]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(500000, 6250, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1196,8 +1196,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 85:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[38] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[38]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(520000, 6500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1208,8 +1208,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 86:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[38] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[38]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(540000, 6750, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1220,8 +1220,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 87:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[39] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[39]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(560000, 7000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1232,8 +1232,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 88:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[39] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[39]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(580000, 7250, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1244,8 +1244,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 89:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[40] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[40]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(600000, 7500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1258,8 +1258,8 @@ public partial class GameController : MonoBehaviour
 						// Level 90 sets health 650,000 and power 8000. Level 92 below repeats
 						// exactly the same pair, while level 91 sits lower at 625,000 and 7750.
 						case 90:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[40] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[40]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(650000, 8000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1272,8 +1272,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 91:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[41] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[41]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(625000, 7750, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1284,8 +1284,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 92:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[41] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[41]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(650000, 8000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1296,8 +1296,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 93:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[42] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[42]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(675000, 8300, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1308,8 +1308,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 94:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[42] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[42]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(700000, 8600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1320,8 +1320,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 95:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[43] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[43]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(725000, 8900, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1332,8 +1332,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 96:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[43] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[43]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(750000, 9200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1344,8 +1344,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 97:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[44] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[44]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(775000, 9500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1356,8 +1356,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 98:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[44] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[44]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(800000, 9800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1368,8 +1368,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 99:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[45] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[45]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(830000, 10000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1382,8 +1382,8 @@ public partial class GameController : MonoBehaviour
 						// Level 100 reaches 1,000,000 health and bouns_Ball 600. Level 106 repeats
 						// 1,000,000 and 11,000 exactly. Experience here is 7 * 5 + 200 = 235.
 						case 100:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[45] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[45]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1000000, 11000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1396,8 +1396,8 @@ public partial class GameController : MonoBehaviour
 						// Level 101 drops to 850,000 health, well below level 100, so the first
 						// levels after a peak can be easier than the peak.
 						case 101:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[46] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[46]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(850000, 10000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1408,8 +1408,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 102:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[46] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[46]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(880000, 10200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1420,8 +1420,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 103:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[47] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[47]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(910000, 10400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1432,8 +1432,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 104:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[47] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[47]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(940000, 10600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1444,8 +1444,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 105:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[47] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[47]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(970000, 10800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1456,8 +1456,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 106:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[48] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[48]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							// This health and power pair equals level 100's, on a different model
 							// (index 48 here, 45 there).
@@ -1470,8 +1470,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 107:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[48] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[48]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1030000, 11200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1482,8 +1482,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 108:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[49] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[49]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1070000, 11400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1494,8 +1494,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 109:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[49] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[49]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1100000, 11600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1508,8 +1508,8 @@ public partial class GameController : MonoBehaviour
 						// Level 110 is the third level on index 49, and the last level of the
 						// earn_Point 7 tier.
 						case 110:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[49] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[49]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1300000, 12500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1522,8 +1522,8 @@ public partial class GameController : MonoBehaviour
 						// From level 111, earn_Point is 8 and earn_Dp is 95 to 99. This continues
 						// through 139, across three peaks (120 and 130 included).
 						case 111:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[50] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[50]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1130000, 12000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1534,8 +1534,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 112:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[50] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[50]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1160000, 12200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1546,8 +1546,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 113:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[51] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[51]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1190000, 12400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1558,8 +1558,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 114:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[51] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[51]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1220000, 12600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1570,8 +1570,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 115:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[51] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[51]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1250000, 12800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1582,8 +1582,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 116:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[52] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[52]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1280000, 13000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1594,8 +1594,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 117:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[52] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[52]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1310000, 13200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1606,8 +1606,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 118:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[53] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[53]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1340000, 13400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1618,8 +1618,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 119:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[53] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[53]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1370000, 13600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1632,8 +1632,8 @@ public partial class GameController : MonoBehaviour
 						// Level 120 peaks at 1,500,000 health and 15,000 power. bouns_Ball is 700,
 						// against 450 on either side of it.
 						case 120:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[53] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[53]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1500000, 15000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1646,8 +1646,8 @@ public partial class GameController : MonoBehaviour
 						// Level 121 has health 1,370,000, the same as level 119, so health goes
 						// back two steps after the peak.
 						case 121:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[54] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[54]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1370000, 13800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1658,8 +1658,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 122:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[54] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[54]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1400000, 14000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1672,8 +1672,8 @@ public partial class GameController : MonoBehaviour
 						// Levels 122 and 123 share power 14,000, and so do 128 and 129 at 15,000.
 						// Power does not rise with every level in this range.
 						case 123:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[54] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[54]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1430000, 14000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1684,8 +1684,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 124:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[55] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[55]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1460000, 14200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1696,8 +1696,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 125:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[55] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[55]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1490000, 14400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1708,8 +1708,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 126:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[56] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[56]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1520000, 14600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1720,8 +1720,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 127:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[56] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[56]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1550000, 14800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1732,8 +1732,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 128:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[57] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[57]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1580000, 15000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1744,8 +1744,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 129:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[57] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[57]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1610000, 15000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1758,8 +1758,8 @@ public partial class GameController : MonoBehaviour
 						// Level 130 peaks at 1,800,000. Level 135 reaches the same health with
 						// lower power, 15,800.
 						case 130:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[57] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[57]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1800000, 16000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1770,8 +1770,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 131:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[58] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[58]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1600000, 15000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1782,8 +1782,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 132:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[58] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[58]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1650000, 15200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1794,8 +1794,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 133:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[58] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[58]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1700000, 15400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1806,8 +1806,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 134:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[59] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[59]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1750000, 15600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1818,8 +1818,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 135:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[59] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[59]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1800000, 15800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1830,8 +1830,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 136:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[59] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[59]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1850000, 16000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1843,8 +1843,8 @@ public partial class GameController : MonoBehaviour
 
 						// Power stays at 16,000 for levels 137 to 139. Only health keeps rising.
 						case 137:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[60] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[60]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1900000, 16000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1855,8 +1855,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 138:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[60] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[60]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(1950000, 16000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -1867,8 +1867,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 139:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[61] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[61]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(2000000, 16000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -1883,8 +1883,8 @@ public partial class GameController : MonoBehaviour
 						// earn_Ball of 268 to 279 equals level 139's, so this peak adds no extra
 						// earned balls.
 						case 140:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[61] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[61]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(2500000, 18000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -1896,8 +1896,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 141:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[62] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[62]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(2300000, 17000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -1909,8 +1909,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 142:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[62] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[62]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(2450000, 17300, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -1922,8 +1922,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 143:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[62] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[62]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(2600000, 17600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -1935,8 +1935,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 144:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[63] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[63]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(2750000, 17900, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -1948,8 +1948,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 145:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[63] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[63]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(2900000, 18200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -1961,8 +1961,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 146:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[64] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[64]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(3000000, 18500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -1974,8 +1974,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 147:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[64] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[64]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(3100000, 18800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -1987,8 +1987,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 148:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[64] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[64]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(3200000, 19100, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2001,8 +2001,8 @@ public partial class GameController : MonoBehaviour
 
 						// Level 149 repeats level 148's earn_Ball of 284 to 299.
 						case 149:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[65] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[65]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(3300000, 19400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -2015,8 +2015,8 @@ public partial class GameController : MonoBehaviour
 						// Level 150 gives 12 reward points, and level 151 goes back to 10.
 						// Experience is 12 * 5 + 300 = 360.
 						case 150:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[65] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[65]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(3500000, 20000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2028,8 +2028,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 151:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[66] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[66]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(3400000, 19700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2043,8 +2043,8 @@ public partial class GameController : MonoBehaviour
 						// Level 152 has health 3,550,000, more than the peak at 150 (3,500,000).
 						// So here the level after a peak can be stronger than the peak.
 						case 152:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[66] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[66]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(3550000, 20000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2056,8 +2056,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 153:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[67] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[67]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(3700000, 20400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2069,8 +2069,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 154:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[67] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[67]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(3850000, 20800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2082,8 +2082,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 155:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[68] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[68]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(4000000, 21200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -2094,8 +2094,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 156:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[68] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[68]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(4200000, 21600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2107,8 +2107,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 157:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[69] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[69]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(4400000, 22000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2120,8 +2120,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 158:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[69] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[69]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(4600000, 22400, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2133,8 +2133,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 159:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[70] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[70]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(4800000, 22800, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2149,8 +2149,8 @@ public partial class GameController : MonoBehaviour
 						// than the roughly 20-value windows before it. earn_Point is 15 and
 						// earn_Dp 125 to 129.
 						case 160:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[70] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[70]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(5500000, 24000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2165,8 +2165,8 @@ public partial class GameController : MonoBehaviour
 						// instead of a rising lower bound. 161 to 169 use 320 to 339, with
 						// earn_Point 12.
 						case 161:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[71] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[71]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(5000000, 23000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2178,8 +2178,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 162:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[71] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[71]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(5200000, 23300, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2191,8 +2191,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 163:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[72] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[72]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(5400000, 23600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2204,8 +2204,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 164:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[72] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[72]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(5600000, 24000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2217,8 +2217,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 165:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[73] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[73]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(5800000, 24300, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2230,8 +2230,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 166:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[73] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[73]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(6000000, 24600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2243,8 +2243,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 167:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[74] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[74]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(6200000, 25000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2256,8 +2256,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 168:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[74] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[74]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(6400000, 25300, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2269,8 +2269,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 169:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[75] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[75]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(6600000, 25600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2284,8 +2284,8 @@ public partial class GameController : MonoBehaviour
 						// Level 170 gives earn_Point 18 and earn_Dp 135 to 149, a 15-value spread,
 						// while 171 to 179 use 135 to 144.
 						case 170:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[75] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[75]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(7500000, 27000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2297,8 +2297,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 171:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[76] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[76]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(6800000, 26000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2310,8 +2310,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 172:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[76] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[76]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(7000000, 26300, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2323,8 +2323,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 173:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[77] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[77]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(7200000, 26600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2336,8 +2336,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 174:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[77] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[77]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(7400000, 27000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2349,8 +2349,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 175:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[78] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[78]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(7600000, 27300, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2362,8 +2362,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 176:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[78] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[78]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(7800000, 27600, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2375,8 +2375,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 177:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[79] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[79]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(8000000, 28000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2388,8 +2388,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 178:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[79] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[79]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(8300000, 28500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2401,8 +2401,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 179:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[80] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[80]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(8600000, 29000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2416,8 +2416,8 @@ public partial class GameController : MonoBehaviour
 						// Level 180's health of 10,000,000 is the same as level 184's and the
 						// default branch's. Experience is 20 * 5 + 360 = 460.
 						case 180:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[80] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[80]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(10000000, 30000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2431,8 +2431,8 @@ public partial class GameController : MonoBehaviour
 						// Level 181 drops to 8,800,000 health. For 181 to 189, earn_Point is 12
 						// and earn_Dp 140 to 149.
 						case 181:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[81] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[81]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(8800000, 29500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2444,8 +2444,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 182:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[81] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[81]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(9200000, 30000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2457,8 +2457,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 183:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[82] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[82]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							// Only the layout differs here: the same arguments as every other
 							// case, split across two lines.
@@ -2472,8 +2472,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 184:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[82] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[82]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(10000000, 31000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2485,8 +2485,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 185:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[83] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[83]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(10400000, 31500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2498,8 +2498,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 186:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[83] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[83]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(10800000, 32000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2511,8 +2511,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 187:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[84] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[84]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(11200000, 32500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2524,8 +2524,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 188:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[84] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[84]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(11500000, 33000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2537,8 +2537,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 189:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[85] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[85]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(11800000, 33500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2552,8 +2552,8 @@ public partial class GameController : MonoBehaviour
 						// Level 190 gives 22 reward points and 1400 bonus balls. Level 194 later
 						// passes its health, at 13,200,000 against 13,000,000.
 						case 190:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[85] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[85]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(13000000, 35000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2567,8 +2567,8 @@ public partial class GameController : MonoBehaviour
 						// For levels 191 to 199, earn_Point is 15. Their earn_Ball window of 380
 						// to 399 matches level 190's.
 						case 191:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[86] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[86]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(12000000, 34000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2580,8 +2580,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 192:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[86] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[86]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(12400000, 34500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2593,8 +2593,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 193:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[87] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[87]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(12800000, 35000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2606,8 +2606,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 194:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[87] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[87]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(13200000, 35500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2619,8 +2619,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 195:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[88] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[88]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(13600000, 36000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2632,8 +2632,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 196:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[88] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[88]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(14000000, 36500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2645,8 +2645,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 197:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[89] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[89]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(14400000, 37000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2658,8 +2658,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 198:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[89] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[89]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(14800000, 37500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2671,8 +2671,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 199:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[90] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[90]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(15200000, 38000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2686,8 +2686,8 @@ public partial class GameController : MonoBehaviour
 						// Level 200 gives 25 reward points, 1500 bonus balls and earn_Ball 400 to
 						// 549. Its health of 17,000,000 equals level 203's.
 						case 200:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[90] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[90]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(17000000, 40000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2701,8 +2701,8 @@ public partial class GameController : MonoBehaviour
 						// Levels 201 and 202 use model index 91, the same one the default branch
 						// loads for out-of-range levels.
 						case 201:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[91] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[91]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(16000000, 40000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2714,8 +2714,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 202:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[91] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[91]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(16500000, 40750, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2727,8 +2727,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 203:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[92] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[92]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(17000000, 41500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2740,8 +2740,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 204:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[92] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[92]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(17500000, 42200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2753,8 +2753,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 205:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[93] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[93]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(18000000, 43000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2766,8 +2766,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 206:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[93] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[93]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(18700000, 43700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2779,8 +2779,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 207:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[94] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[94]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(19500000, 44500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2792,8 +2792,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 208:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[94] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[94]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(20200000, 45200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -2804,8 +2804,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 209:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[95] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[95]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(21000000, 46000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2820,8 +2820,8 @@ public partial class GameController : MonoBehaviour
 						// reaches the same health, 24,000,000, with a slightly higher power of
 						// 48,200.
 						case 210:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[95] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[95]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(24000000, 48000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2835,8 +2835,8 @@ public partial class GameController : MonoBehaviour
 						// For levels 211 to 219, earn_Point is 20, earn_Ball is 450 to 549, and
 						// earn_Dp is 170 to 179.
 						case 211:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[96] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[96]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(22000000, 46700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2848,8 +2848,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 212:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[96] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[96]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(23000000, 47500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2861,8 +2861,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 213:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[97] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[97]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(24000000, 48200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -2873,8 +2873,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 214:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[97] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[97]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(25000000, 49000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2886,8 +2886,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 215:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[98] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[98]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(26000000, 49700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2899,8 +2899,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 216:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[98] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[98]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(27000000, 50500, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2914,8 +2914,8 @@ public partial class GameController : MonoBehaviour
 						// Levels 217, 218 and 219 share index 99, leaving index 100 to level 220
 						// alone.
 						case 217:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[99] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[99]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 							boss_Con.Add_Ability_Boss(28000000, 51200, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
 
@@ -2926,8 +2926,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 218:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[99] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[99]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(29000000, 52000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2939,8 +2939,8 @@ public partial class GameController : MonoBehaviour
 							break;
 
 						case 219:
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[99] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[99]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(30000000, 52700, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2961,8 +2961,8 @@ public partial class GameController : MonoBehaviour
 							// IndexOutOfRangeException, but only when a level that reads past its
 							// end is actually spawned. Earlier levels keep working, so the
 							// shortfall does not show until then.
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[100] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[100]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(35000000, 55000, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
@@ -2981,8 +2981,8 @@ public partial class GameController : MonoBehaviour
 							// earn_Dp, which is 65 to 79 here. The experience formula below still
 							// uses the raw currentLevel. For example, 0 gives 2 * 5 + 0 = 10 and
 							// 221 gives 10 + 442 = 452.
-							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[91] + string.Empty) as GameObject;
-							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[91]) as GameObject;
+							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
 
 							boss_Con.Add_Ability_Boss(10000000, 50, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);

@@ -667,8 +667,8 @@ public partial class GameController : MonoBehaviour
     /// </summary>
     private void Add_Boss_Chanllenger_GameMore()
     {
-        boss_Parfabs = Resources.Load(string.Empty + Challenger_Boss_Controller.name_Boss_Static[score_Spawn_Boss_Challenger - 1] + string.Empty) as GameObject;
-        boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity) as GameObject;
+        boss_Parfabs = Resources.Load(string.Empty + Challenger_Boss_Controller.name_Boss_Static[score_Spawn_Boss_Challenger - 1]) as GameObject;
+        boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
         boss_Con = boss_Object.GetComponent<Boss_Controller>();
         boss_Con.Add_Ability_Boss(Challenger_Boss_Controller.health_Boss_Chanllenger_Static, Challenger_Boss_Controller.dame_Boss_Chanllenger_Static, slider_Boss_Health, B_power_Text, boss_Combat_Power_Text);
         cam_Controll.Add_Boss_Object(boss_Object);

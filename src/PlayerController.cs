@@ -168,7 +168,7 @@ public class PlayerController : MonoBehaviour
                 jren_Boom_Peafabs = Resources.Load("Jjren_Big_Boom") as GameObject;
                 // The single big projectile is created once and parked off-screen. Add_Jren_Boom
                 // repositions and reuses it each time.
-                jren_Boom_Object = Instantiate(jren_Boom_Peafabs, new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                jren_Boom_Object = Instantiate(jren_Boom_Peafabs, new Vector3(100, 100, 0), Quaternion.identity);
                 jren_Boom_Contro = jren_Boom_Object.GetComponent<Ball_Skill_Controller>();
                 break;
             case 7:
@@ -180,7 +180,7 @@ public class PlayerController : MonoBehaviour
                 ball_Skill_Peafabs = Resources.Load("Jjren_Ball") as GameObject;
                 combo_Position = new Vector3(6f, 0f, 0f);
                 jren_Boom_Peafabs = Resources.Load("Jjren_Big_Boom") as GameObject;
-                jren_Boom_Object = Instantiate(jren_Boom_Peafabs, new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                jren_Boom_Object = Instantiate(jren_Boom_Peafabs, new Vector3(100, 100, 0), Quaternion.identity);
                 jren_Boom_Contro = jren_Boom_Object.GetComponent<Ball_Skill_Controller>();
                 break;
             case 9:
@@ -210,7 +210,7 @@ public class PlayerController : MonoBehaviour
                 ball_Bro_Ren_Con = new Bro_ren_Ball_Controller[14];
                 for (int i = 0; i < 14; i++)
                 {
-                    ball_Bro_Ren_Object[i] = Instantiate(ball_Skill_Peafabs, new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                    ball_Bro_Ren_Object[i] = Instantiate(ball_Skill_Peafabs, new Vector3(100, 100, 0), Quaternion.identity);
                     ball_Bro_Ren_Con[i] = ball_Bro_Ren_Object[i].GetComponent<Bro_ren_Ball_Controller>();
                 }
                 break;
@@ -227,7 +227,7 @@ public class PlayerController : MonoBehaviour
             {
                 // Pooled objects start far off-screen at (100, 100). Add_Ball_Skill repositions
                 // and activates them.
-                ball_Object[i] = Instantiate(ball_Skill_Peafabs, new Vector3(100, 100, 0), Quaternion.identity) as GameObject;
+                ball_Object[i] = Instantiate(ball_Skill_Peafabs, new Vector3(100, 100, 0), Quaternion.identity);
                 ball_Con[i] = ball_Object[i].GetComponent<Ball_Skill_Controller>();
             }
         }
@@ -3185,7 +3185,7 @@ public class PlayerController : MonoBehaviour
         // isLost_Win stays set until then, so nothing else can act.
         if (boss_Comtroll.boss_is_Death)
         {
-            base.Invoke("Set_Time_Wait_Death_Boss_Combo", 1f);
+            Invoke("Set_Time_Wait_Death_Boss_Combo", 1f);
         }
         else
         {

@@ -390,14 +390,14 @@ public class ZZ_Boss : MonoBehaviour {
 			transform.position = new Vector3(transform.position.x, boss_Pos_Y[planet_Number_Destroy],0);
 			// Loaded from Resources by name; a name with no matching controller leaves the
 			// Animator with no controller.
-			ani.runtimeAnimatorController = Resources.Load("ZZ_Boss_Earn_ball/Z_Boss/"+load_Boss[planet_Number_Destroy]+string.Empty)as RuntimeAnimatorController;
+			ani.runtimeAnimatorController = Resources.Load("ZZ_Boss_Earn_ball/Z_Boss/"+load_Boss[planet_Number_Destroy])as RuntimeAnimatorController;
 		}
 		if(planet_Number_Destroy >=30){
 			// From 30 on, a random boss from index 10 to 29 is reused (the int upper bound is
 			// excluded).
 			random_Spawm_Boss = Random.Range(10,30);
 			transform.position = new Vector3(transform.position.x, boss_Pos_Y[random_Spawm_Boss],0);
-			ani.runtimeAnimatorController = Resources.Load("ZZ_Boss_Earn_ball/Z_Boss/"+load_Boss[random_Spawm_Boss]+string.Empty)as RuntimeAnimatorController;
+			ani.runtimeAnimatorController = Resources.Load("ZZ_Boss_Earn_ball/Z_Boss/"+load_Boss[random_Spawm_Boss])as RuntimeAnimatorController;
 		}
 		ani.SetTrigger("Idle");
 	}

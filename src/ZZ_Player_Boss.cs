@@ -71,9 +71,9 @@ public class ZZ_Player_Boss : MonoBehaviour
 		// it is reset here or a reloaded scene would start frozen.
 		Time.timeScale = 1f ;
 		Camera.main.aspect = 1.6666666f ;
-		trans = this.GetComponent <Transform> () ;
-		ani = this.GetComponent <Animator> () ;
-		audi = this.GetComponent <AudioSource> () ;
+		trans = GetComponent <Transform> () ;
+		ani = GetComponent <Animator> () ;
+		audi = GetComponent <AudioSource> () ;
 		speed = 15 ;
 		next_Pos = new Vector3 (12.5f, -0.35f, 0) ;
 		// Any value of 1 or more in REMOVE_ADS makes Add_Show_Ads and OnDesTroy_Ads return early.

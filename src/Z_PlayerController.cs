@@ -303,7 +303,7 @@ public class Z_PlayerController : MonoBehaviour
 			current_Ball = current_Ball + (int)(ball_Amount * 2.0f);
 			z_Ball_Text.text = "" + current_Ball;
 
-			current_Dp = current_Dp + (int)(dp_Amount);
+			current_Dp = current_Dp + dp_Amount;
 			z_Dp_Text.text = "" + current_Dp;
 		}
 
@@ -384,7 +384,7 @@ public class Z_PlayerController : MonoBehaviour
 
 		if (level_Base_Game < 20) {
 			bouns_Ball = (int)(ball_Amount * 2.0f);
-			bouns_Dp = (int)(dp_Amount);
+			bouns_Dp = dp_Amount;
 		}
 
 		if (level_Base_Game >= 20 && level_Base_Game < 50) {
