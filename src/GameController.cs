@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
+using GLOBALDEFINE;
 
 public partial class GameController : MonoBehaviour
 {
@@ -146,55 +147,55 @@ public partial class GameController : MonoBehaviour
         player_Character_Selected = PlayerPrefs.GetInt("CHARACTER_SELECT");
         switch (player_Character_Selected)
         {
-            case 1:
+            case (int)CHARACTER_ID.GOKU:
                 lvl_Player = PlayerPrefs.GetInt("GOKU_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("GOK_EXP");
                 break;
-            case 2:
+            case (int)CHARACTER_ID.VEGITA:
                 lvl_Player = PlayerPrefs.GetInt("VEGITA_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("VETA_EXP");
                 break;
-            case 3:
+            case (int)CHARACTER_ID.TRUNKS:
                 lvl_Player = PlayerPrefs.GetInt("TRUNKS_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("TRUN_EXP");
                 break;
-            case 4:
+            case (int)CHARACTER_ID.GOHAN:
                 lvl_Player = PlayerPrefs.GetInt("GOHAN_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("GOH_EXP");
                 break;
-            case 5:
+            case (int)CHARACTER_ID.B_GOKU:
                 lvl_Player = PlayerPrefs.GetInt("B_GOK_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("B_GOK_EXP");
                 break;
-            case 6:
+            case (int)CHARACTER_ID.JJREN:
                 lvl_Player = PlayerPrefs.GetInt("JJREN_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("JJREN_EXP");
                 break;
-            case 7:
+            case (int)CHARACTER_ID.VETO:
                 lvl_Player = PlayerPrefs.GetInt("VETO_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("VETO_EXP");
                 break;
-            case 8:
+            case (int)CHARACTER_ID.BLOLY:
                 lvl_Player = PlayerPrefs.GetInt("BLOLY_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("BLOLY_EXP");
                 break;
-            case 9:
+            case (int)CHARACTER_ID.GOTA:
                 lvl_Player = PlayerPrefs.GetInt("GOTA_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("GOTA_EXP");
                 break;
-            case 10:
+            case (int)CHARACTER_ID.TRUHAN:
                 lvl_Player = PlayerPrefs.GetInt("TRUHAN_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("TRUHAN_EXP");
                 break;
-            case 11:
+            case (int)CHARACTER_ID.GOLY:
                 lvl_Player = PlayerPrefs.GetInt("GOLY_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("GOLY_EXP");
                 break;
-            case 12:
+            case (int)CHARACTER_ID.GOREN:
                 lvl_Player = PlayerPrefs.GetInt("GOREN_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("GOREN_EXP");
                 break;
-            case 13:
+            case (int)CHARACTER_ID.BRO_REN:
                 lvl_Player = PlayerPrefs.GetInt("BRO_REN_LEVEL");
                 current_Exp_Player = PlayerPrefs.GetInt("BRO_REN_EXP");
                 break;
@@ -605,55 +606,55 @@ public partial class GameController : MonoBehaviour
         Set_Exp_Player_Lvl_Up();
         switch (player_Character_Selected)
         {
-            case 1:
+            case (int)CHARACTER_ID.GOKU:
                 PlayerPrefs.SetInt("GOKU_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("GOK_EXP", current_Exp_Player);
                 break;
-            case 2:
+            case (int)CHARACTER_ID.VEGITA:
                 PlayerPrefs.SetInt("VEGITA_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("VETA_EXP", current_Exp_Player);
                 break;
-            case 3:
+            case (int)CHARACTER_ID.TRUNKS:
                 PlayerPrefs.SetInt("TRUNKS_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("TRUN_EXP", current_Exp_Player);
                 break;
-            case 4:
+            case (int)CHARACTER_ID.GOHAN:
                 PlayerPrefs.SetInt("GOHAN_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("GOH_EXP", current_Exp_Player);
                 break;
-            case 5:
+            case (int)CHARACTER_ID.B_GOKU:
                 PlayerPrefs.SetInt("B_GOK_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("B_GOK_EXP", current_Exp_Player);
                 break;
-            case 6:
+            case (int)CHARACTER_ID.JJREN:
                 PlayerPrefs.SetInt("JJREN_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("JJREN_EXP", current_Exp_Player);
                 break;
-            case 7:
+            case (int)CHARACTER_ID.VETO:
                 PlayerPrefs.SetInt("VETO_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("VETO_EXP", current_Exp_Player);
                 break;
-            case 8:
+            case (int)CHARACTER_ID.BLOLY:
                 PlayerPrefs.SetInt("BLOLY_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("BLOLY_EXP", current_Exp_Player);
                 break;
-            case 9:
+            case (int)CHARACTER_ID.GOTA:
                 PlayerPrefs.SetInt("GOTA_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("GOTA_EXP", current_Exp_Player);
                 break;
-            case 10:
+            case (int)CHARACTER_ID.TRUHAN:
                 PlayerPrefs.SetInt("TRUHAN_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("TRUHAN_EXP", current_Exp_Player);
                 break;
-            case 11:
+            case (int)CHARACTER_ID.GOLY:
                 PlayerPrefs.SetInt("GOLY_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("GOLY_EXP", current_Exp_Player);
                 break;
-            case 12:
+            case (int)CHARACTER_ID.GOREN:
                 PlayerPrefs.SetInt("GOREN_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("GOREN_EXP", current_Exp_Player);
                 break;
-            case 13:
+            case (int)CHARACTER_ID.BRO_REN:
                 PlayerPrefs.SetInt("BRO_REN_LEVEL", lvl_Player);
                 PlayerPrefs.SetInt("BRO_REN_EXP", current_Exp_Player);
                 break;

@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityStandardAssets.CrossPlatformInput;
+using GLOBALDEFINE;
 public class PlayerController : MonoBehaviour
 {
     public AudioSource saiyan_Power_Audi;
@@ -140,29 +141,29 @@ public class PlayerController : MonoBehaviour
         character_Selected = PlayerPrefs.GetInt("CHARACTER_SELECT");
         switch (character_Selected)
         {
-            case 1:
+            case (int)CHARACTER_ID.GOKU:
                 ball_Skill_Peafabs = Resources.Load("Ball") as GameObject;
                 // This is the offset from the boss used by Combo_1_4_TranSlate. Characters using
                 // 1.5 end up close to the boss, and those using 6 end up further off.
                 combo_Position = new Vector3(6f, 0f, 0f);
                 break;
-            case 2:
+            case (int)CHARACTER_ID.VEGITA:
                 ball_Skill_Peafabs = Resources.Load("Ball") as GameObject;
                 combo_Position = new Vector3(6f, 0f, 0f);
                 break;
-            case 3:
+            case (int)CHARACTER_ID.TRUNKS:
                 ball_Skill_Peafabs = Resources.Load("Ball") as GameObject;
                 combo_Position = new Vector3(1.5f, 0f, 0f);
                 break;
-            case 4:
+            case (int)CHARACTER_ID.GOHAN:
                 ball_Skill_Peafabs = Resources.Load("Ball") as GameObject;
                 combo_Position = new Vector3(6f, 0f, 0f);
                 break;
-            case 5:
+            case (int)CHARACTER_ID.B_GOKU:
                 ball_Skill_Peafabs = Resources.Load("Ball") as GameObject;
                 combo_Position = new Vector3(1.5f, 0f, 0f);
                 break;
-            case 6:
+            case (int)CHARACTER_ID.JJREN:
                 ball_Skill_Peafabs = Resources.Load("Jjren_Ball") as GameObject;
                 combo_Position = new Vector3(6f, 0f, 0f);
                 jren_Boom_Peafabs = Resources.Load("Jjren_Big_Boom") as GameObject;
@@ -171,36 +172,36 @@ public class PlayerController : MonoBehaviour
                 jren_Boom_Object = Instantiate(jren_Boom_Peafabs, new Vector3(100, 100, 0), Quaternion.identity);
                 jren_Boom_Contro = jren_Boom_Object.GetComponent<Ball_Skill_Controller>();
                 break;
-            case 7:
+            case (int)CHARACTER_ID.VETO:
                 ball_Skill_Peafabs = Resources.Load("Ball") as GameObject;
                 combo_Position = new Vector3(6f, 0f, 0f);
                 break;
             //Jren Ball
-            case 8:
+            case (int)CHARACTER_ID.BLOLY:
                 ball_Skill_Peafabs = Resources.Load("Jjren_Ball") as GameObject;
                 combo_Position = new Vector3(6f, 0f, 0f);
                 jren_Boom_Peafabs = Resources.Load("Jjren_Big_Boom") as GameObject;
                 jren_Boom_Object = Instantiate(jren_Boom_Peafabs, new Vector3(100, 100, 0), Quaternion.identity);
                 jren_Boom_Contro = jren_Boom_Object.GetComponent<Ball_Skill_Controller>();
                 break;
-            case 9:
+            case (int)CHARACTER_ID.GOTA:
                 ball_Skill_Peafabs = Resources.Load("Ball") as GameObject;
                 combo_Position = new Vector3(6f, 0f, 0f);
                 break;
-            case 10:
+            case (int)CHARACTER_ID.TRUHAN:
                 ball_Skill_Peafabs = Resources.Load("Ball") as GameObject;
                 combo_Position = new Vector3(1.5f, 0f, 0f);
                 break;
 
-            case 11:
+            case (int)CHARACTER_ID.GOLY:
                 ball_Skill_Peafabs = Resources.Load("Blade_Skill_1") as GameObject;
                 combo_Position = new Vector3(1.5f, 0f, 0f);
                 break;
-            case 12:
+            case (int)CHARACTER_ID.GOREN:
                 ball_Skill_Peafabs = Resources.Load("Blade_Skill_2") as GameObject;
                 combo_Position = new Vector3(1.5f, 0f, 0f);
                 break;
-            case 13:
+            case (int)CHARACTER_ID.BRO_REN:
                 combo_Position = new Vector3(6f, 0f, 0f);
                 ball_Skill_Peafabs = Resources.Load("Z_Bro-Ren_Ball") as GameObject;
                 // This is a fixed pool of 14. Add_Bro_Ren_Ball_Skill indexes
@@ -217,7 +218,7 @@ public class PlayerController : MonoBehaviour
         }
         // Character 13 uses its own 14-ball pool built above, so the shared ball pool is built
         // only for the lower selections. A selection above 13 also skips it.
-        if (character_Selected < 13)
+        if (character_Selected < (int)CHARACTER_ID.BRO_REN)
         {
             // The pool size comes from the inspector. Balls are reused round-robin by
             // Add_Ball_Skill, never created during play.
@@ -371,47 +372,47 @@ public class PlayerController : MonoBehaviour
         switch (character_Selected)
         {
             
-            case 5:
+            case (int)CHARACTER_ID.B_GOKU:
                 saiyan_Text.text = "Black";
                 current_Player_Health = start_Health + 500;
                 current_Dame_Player = start_Dame_Player*2;
                 break;
-            case 6:
+            case (int)CHARACTER_ID.JJREN:
                 saiyan_Text.text = "30% Power";
                 current_Player_Health = start_Health + 5000;
                 current_Dame_Player = start_Dame_Player * 3;
                 break;
-            case 7:
+            case (int)CHARACTER_ID.VETO:
                 saiyan_Text.text = "Veto";
                 current_Player_Health = start_Health + 5000;
                 current_Dame_Player = start_Dame_Player * 5;
                 break;
-            case 8:
+            case (int)CHARACTER_ID.BLOLY:
                 saiyan_Text.text = "Bloly";
                 current_Player_Health = start_Health + 5000;
                 current_Dame_Player = start_Dame_Player * 4;
                 break;
-            case 9:
+            case (int)CHARACTER_ID.GOTA:
                 saiyan_Text.text = "Gota";
                 current_Player_Health = start_Health + 5000;
                 current_Dame_Player = start_Dame_Player * 5;
                 break;
-            case 10:
+            case (int)CHARACTER_ID.TRUHAN:
                 saiyan_Text.text = "Truhan";
                 current_Player_Health = start_Health + 5000;
                 current_Dame_Player = start_Dame_Player * 5;
                 break;
-            case 11:
+            case (int)CHARACTER_ID.GOLY:
                 saiyan_Text.text = "B_Goly";
                 current_Player_Health = start_Health + 6000;
                 current_Dame_Player = start_Dame_Player * 6;
                 break;
-            case 12:
+            case (int)CHARACTER_ID.GOREN:
                 saiyan_Text.text = "B_Goren";
                 current_Player_Health = start_Health + 6000;
                 current_Dame_Player = start_Dame_Player * 6;
                 break;
-            case 13:
+            case (int)CHARACTER_ID.BRO_REN:
                 saiyan_Text.text = "Bro_Ren";
                 current_Player_Health = start_Health + 10000;
                 current_Dame_Player = start_Dame_Player * 8;
@@ -436,55 +437,55 @@ public class PlayerController : MonoBehaviour
     {
         switch(character_Selected)
         {
-            case 1:
+            case (int)CHARACTER_ID.GOKU:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Goku_Base/Gok_Base_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 250;
                 break;
-            case 2:
+            case (int)CHARACTER_ID.VEGITA:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Vegita_Base/V_Base_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 250;
                 break;
-            case 3:
+            case (int)CHARACTER_ID.TRUNKS:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Trunks_Base/T_Base_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 250;
                 break;
-            case 4:
+            case (int)CHARACTER_ID.GOHAN:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Gohan_Base/GH_B_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 250;
                 break;
-            case 5:
+            case (int)CHARACTER_ID.B_GOKU:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_Base/BGO_B_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 350;
                 break;
-            case 6:
+            case (int)CHARACTER_ID.JJREN:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Jireen_Base/J_B_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 450;
                 break;
-            case 7:
+            case (int)CHARACTER_ID.VETO:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Veto_Base/VT_B_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 350;
                 break;
-            case 8:
+            case (int)CHARACTER_ID.BLOLY:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Bloly_Base/Broly_Base_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 350;
                 break;
-            case 9:
+            case (int)CHARACTER_ID.GOTA:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_Gota_Base/Gota_Base_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 350;
                 break;
-            case 10:
+            case (int)CHARACTER_ID.TRUHAN:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Fusion_TruHan_Base/Fusion_TruHan_Base_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 350;
                 break;
-            case 11:
+            case (int)CHARACTER_ID.GOLY:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_Goly_Base/BGL_B_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 450;
                 break;
-            case 12:
+            case (int)CHARACTER_ID.GOREN:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_GoRen_Base/BGR_B_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 450;
                 break;
-            case 13:
+            case (int)CHARACTER_ID.BRO_REN:
                 ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_BroRen_Base/Bro-Ren_Base_Player_Controller") as RuntimeAnimatorController;
                 p_Max_Power_Enegi = 450;
                 break;
@@ -494,7 +495,7 @@ public class PlayerController : MonoBehaviour
     {
         switch (character_Selected)
         {
-            case 1:
+            case (int)CHARACTER_ID.GOKU:
                 current_Health_Level = PlayerPrefs.GetInt("GOKU_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("GOKU_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("GOKU_DAME");
@@ -505,7 +506,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = PlayerPrefs.GetInt("GOKU_SAIYA_LEVEL");
                 character_Level = PlayerPrefs.GetInt("GOKU_LEVEL");
                 break;
-            case 2:
+            case (int)CHARACTER_ID.VEGITA:
                 current_Health_Level = PlayerPrefs.GetInt("VEGITA_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("VEGITA_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("VEGITA_DAME");
@@ -516,7 +517,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = PlayerPrefs.GetInt("VEGITA_SAIYA_LEVEL");
                 character_Level = PlayerPrefs.GetInt("VEGITA_LEVEL");
                 break;
-            case 3:
+            case (int)CHARACTER_ID.TRUNKS:
                 current_Health_Level = PlayerPrefs.GetInt("TRUNKS_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("TRUNKS_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("TRUNKS_DAME");
@@ -527,7 +528,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = PlayerPrefs.GetInt("TRUNKS_SAIYA_LEVEL");
                 character_Level = PlayerPrefs.GetInt("TRUNKS_LEVEL");
                 break;
-            case 4:
+            case (int)CHARACTER_ID.GOHAN:
                 current_Health_Level = PlayerPrefs.GetInt("GOHAN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("GOHAN_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("GOHAN_DAME");
@@ -538,7 +539,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = PlayerPrefs.GetInt("GOHAN_SAIYA_LEVEL");
                 character_Level = PlayerPrefs.GetInt("GOHAN_LEVEL");
                 break;
-            case 5:
+            case (int)CHARACTER_ID.B_GOKU:
                 current_Health_Level = PlayerPrefs.GetInt("B_GOK_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("B_GOK_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("B_GOK_DAME");
@@ -554,7 +555,7 @@ public class PlayerController : MonoBehaviour
                 character_Level = PlayerPrefs.GetInt("B_GOK_LEVEL");
                 break;
             //Jjren
-            case 6:
+            case (int)CHARACTER_ID.JJREN:
                 current_Health_Level = PlayerPrefs.GetInt("JJREN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("JJREN_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("JJREN_DAME");
@@ -566,7 +567,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = current_Saiya_Level - 1;
                 character_Level = PlayerPrefs.GetInt("JJREN_LEVEL");
                 break;
-            case 7:
+            case (int)CHARACTER_ID.VETO:
                 current_Health_Level = PlayerPrefs.GetInt("VETO_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("VETO_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("VETO_DAME");
@@ -578,7 +579,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = current_Saiya_Level - 1;
                 character_Level = PlayerPrefs.GetInt("VETO_LEVEL");
                 break;
-            case 8:
+            case (int)CHARACTER_ID.BLOLY:
                 current_Health_Level = PlayerPrefs.GetInt("BLOLY_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("BLOLY_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("BLOLY_DAME");
@@ -590,7 +591,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = current_Saiya_Level - 1;
                 character_Level = PlayerPrefs.GetInt("BLOLY_LEVEL");
                 break;
-            case 9:
+            case (int)CHARACTER_ID.GOTA:
                 current_Health_Level = PlayerPrefs.GetInt("GOTA_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("GOTA_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("GOTA_DAME");
@@ -602,7 +603,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = current_Saiya_Level - 1;
                 character_Level = PlayerPrefs.GetInt("GOTA_LEVEL");
                 break;
-            case 10:
+            case (int)CHARACTER_ID.TRUHAN:
                 current_Health_Level = PlayerPrefs.GetInt("TRUHAN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("TRUHAN_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("TRUHAN_DAME");
@@ -614,7 +615,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = current_Saiya_Level - 1;
                 character_Level = PlayerPrefs.GetInt("TRUHAN_LEVEL");
                 break;
-            case 11:
+            case (int)CHARACTER_ID.GOLY:
                 current_Health_Level = PlayerPrefs.GetInt("GOLY_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("GOLY_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("GOLY_DAME");
@@ -626,7 +627,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = current_Saiya_Level - 1;
                 character_Level = PlayerPrefs.GetInt("GOLY_LEVEL");
                 break;
-            case 12:
+            case (int)CHARACTER_ID.GOREN:
                 current_Health_Level = PlayerPrefs.GetInt("GOREN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("GOREN_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("GOREN_DAME");
@@ -638,7 +639,7 @@ public class PlayerController : MonoBehaviour
                 current_Saiya_Level = current_Saiya_Level - 1;
                 character_Level = PlayerPrefs.GetInt("GOREN_LEVEL");
                 break;
-            case 13:
+            case (int)CHARACTER_ID.BRO_REN:
                 current_Health_Level = PlayerPrefs.GetInt("BRO_REN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("BRO_REN_MANA");
                 current_Dame_Level = PlayerPrefs.GetInt("BRO_REN_DAME");
@@ -2233,7 +2234,7 @@ public class PlayerController : MonoBehaviour
                 // Characters 1 to 4 share these stat values. Their inner switch case only swaps
                 // the animator. Characters 5 and up set their own text, health, max charge and
                 // damage inside the inner switch.
-                if (character_Selected < 5)
+                if (character_Selected < (int)CHARACTER_ID.B_GOKU)
                 {
                     saiyan_Text.text = "SSJ-1";
                     current_Player_Health = start_Health + 1000;
@@ -2243,20 +2244,20 @@ public class PlayerController : MonoBehaviour
 
                 switch (character_Selected)
                 {
-                    case 1:
+                    case (int)CHARACTER_ID.GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Goku_SS1/G_1_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 2:
+                    case (int)CHARACTER_ID.VEGITA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Vegita_SS1/V_1_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 3:
+                    case (int)CHARACTER_ID.TRUNKS:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Trunks_SS1/T_1_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 4:
+                    case (int)CHARACTER_ID.GOHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Gohan_SS1/GH_1_Player_Controller") as RuntimeAnimatorController;
                         break;
                     //Black_Gok_SS1
-                    case 5:
+                    case (int)CHARACTER_ID.B_GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_SS1/BGO_1_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-1";
                         current_Player_Health = start_Health + 1500;
@@ -2264,7 +2265,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player*3;
                         break;
                     //Jren_2
-                    case 6:
+                    case (int)CHARACTER_ID.JJREN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Jireen_2/J_2_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "60% Power";
                         current_Player_Health = start_Health + 20000;
@@ -2273,7 +2274,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.Play();
                         break;
                     //Veto_SSJ1
-                    case 7:
+                    case (int)CHARACTER_ID.VETO:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Veto_SS_1/VT_1_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-1";
                         current_Player_Health = start_Health + 10000;
@@ -2281,7 +2282,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 7;
                         break;
                     //Bloly_SSJ1
-                    case 8:
+                    case (int)CHARACTER_ID.BLOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Bloly_SS1/Broly_SS1_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "Angry";
                         current_Player_Health = start_Health + 10000;
@@ -2289,21 +2290,21 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 6;
                         break;
                     //Gota_SSJ1
-                    case 9:
+                    case (int)CHARACTER_ID.GOTA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_Gota_SS1/Gota_SS1_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-1";
                         current_Player_Health = start_Health + 10000;
                         p_Max_Power_Enegi = 400;
                         current_Dame_Player = start_Dame_Player * 7;
                         break;
-                    case 10:
+                    case (int)CHARACTER_ID.TRUHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Fusion_TruHan_1/Fusion_TruHan_1_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-1";
                         current_Player_Health = start_Health + 10000;
                         p_Max_Power_Enegi = 400;
                         current_Dame_Player = start_Dame_Player * 7;
                         break;
-                    case 11:
+                    case (int)CHARACTER_ID.GOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_Goly_1/BGL_1_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "Angry";
                         current_Player_Health = start_Health + 12000;
@@ -2312,7 +2313,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.Play();
                         partival_Effect.startColor = new Color(0, 1, 0, 1);
                         break;
-                    case 12:
+                    case (int)CHARACTER_ID.GOREN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_GoRen_1/BGR_1_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ1-Rose";
                         current_Player_Health = start_Health + 12000;
@@ -2321,7 +2322,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.Play();
                         partival_Effect.startColor = new Color(1, 0, 1, 1);
                         break;
-                    case 13:
+                    case (int)CHARACTER_ID.BRO_REN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_BroRen_Angry/Bro-Ren_Angry_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "Angry";
                         current_Player_Health = start_Health + 25000;
@@ -2337,7 +2338,7 @@ public class PlayerController : MonoBehaviour
             //Super_Sayan_2
             case 1:
 
-                if (character_Selected < 5)
+                if (character_Selected < (int)CHARACTER_ID.B_GOKU)
                 {
                     saiyan_Text.text = "SSJ-2";
                     current_Player_Health = start_Health + 2500;
@@ -2347,20 +2348,20 @@ public class PlayerController : MonoBehaviour
 
                 switch (character_Selected)
                 {
-                    case 1:
+                    case (int)CHARACTER_ID.GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Goku_SS2/G_2_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 2:
+                    case (int)CHARACTER_ID.VEGITA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Vegita_SS2/V_2_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 3:
+                    case (int)CHARACTER_ID.TRUNKS:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Trunks_SS2/T_2_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 4:
+                    case (int)CHARACTER_ID.GOHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Gohan_SS2/GH_2_Player_Controller") as RuntimeAnimatorController;
                         break;
                     //Black_Gok_SS2
-                    case 5:
+                    case (int)CHARACTER_ID.B_GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_SS2/BGO_2_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SS-Rose 1";
                         current_Player_Health = start_Health + 3500;
@@ -2368,7 +2369,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 4;
                         break;
                     //Jren_3
-                    case 6:
+                    case (int)CHARACTER_ID.JJREN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Jireen_3/J_3_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "Full Power";
                         current_Player_Health = start_Health + 35000;
@@ -2376,7 +2377,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 12;
                         break;
                     //Veto_SSJ2
-                    case 7:
+                    case (int)CHARACTER_ID.VETO:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Veto_SS_2/VT_2_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-2";
                         current_Player_Health = start_Health + 15000;
@@ -2384,7 +2385,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 9;
                         break;
                     //Bloly_SSJ2
-                    case 8:
+                    case (int)CHARACTER_ID.BLOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Bloly_SS2/Broly_SS2_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-1";
                         current_Player_Health = start_Health + 15000;
@@ -2392,21 +2393,21 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 8;
                         break;
                     //Gota_SSJ3
-                    case 9:
+                    case (int)CHARACTER_ID.GOTA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_Gota_SS3/Gota_SS3_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-3";
                         current_Player_Health = start_Health + 15000;
                         p_Max_Power_Enegi = 400;
                         current_Dame_Player = start_Dame_Player * 9;
                         break;
-                    case 10:
+                    case (int)CHARACTER_ID.TRUHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Fusion_TruHan_2/Fusion_TruHan_2_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-2";
                         current_Player_Health = start_Health + 15000;
                         p_Max_Power_Enegi = 400;
                         current_Dame_Player = start_Dame_Player * 9;
                         break;
-                    case 11:
+                    case (int)CHARACTER_ID.GOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_Goly_2/BGL_2_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-Rose";
                         current_Player_Health = start_Health + 17000;
@@ -2415,7 +2416,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.Play();
                         partival_Effect.startColor = new Color(1, 0, 1, 1);
                         break;
-                    case 12:
+                    case (int)CHARACTER_ID.GOREN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_GoRen_2/BGR_2_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ3-Rose";
                         current_Player_Health = start_Health + 17000;
@@ -2423,7 +2424,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 10; 
                         partival_Effect.Play();
                         break;
-                    case 13:
+                    case (int)CHARACTER_ID.BRO_REN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_BroRen_SS1/Bro-Ren_SS1_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-1";
                         current_Player_Health = start_Health + 40000;
@@ -2437,7 +2438,7 @@ public class PlayerController : MonoBehaviour
 
             //Super_Sayan_3
             case 2:
-                if (character_Selected < 5)
+                if (character_Selected < (int)CHARACTER_ID.B_GOKU)
                 {
                     saiyan_Text.text = "SSJ-3";
                     current_Player_Health = start_Health + 4000;
@@ -2447,20 +2448,20 @@ public class PlayerController : MonoBehaviour
 
                 switch (character_Selected)
                 {
-                    case 1:
+                    case (int)CHARACTER_ID.GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Goku_SS3/G_3_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 2:
+                    case (int)CHARACTER_ID.VEGITA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Vegita_SS3/V_3_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 3:
+                    case (int)CHARACTER_ID.TRUNKS:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Trunks_SS3/T_3_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 4:
+                    case (int)CHARACTER_ID.GOHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Gohan_SS3/GH_3_Player_Controller") as RuntimeAnimatorController;
                         break;
                     //Black_Gok_SS3
-                    case 5:
+                    case (int)CHARACTER_ID.B_GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_SS3/BGO_3_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SS-Rose 2";
                         current_Player_Health = start_Health + 5000;
@@ -2468,7 +2469,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 5;
                         break;
                     //Jren_4
-                    case 6:
+                    case (int)CHARACTER_ID.JJREN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Jireen_4/J_4_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "Golden";
                         current_Player_Health = start_Health + 50000;
@@ -2476,7 +2477,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 14;
                         break;
                     //Veto_God
-                    case 7:
+                    case (int)CHARACTER_ID.VETO:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Veto_God/VT_God_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-God";
                         current_Player_Health = start_Health + 25000;
@@ -2485,7 +2486,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.Play();
                         break;
                     //Bloly_God
-                    case 8:
+                    case (int)CHARACTER_ID.BLOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Bloly_God/Broly_God_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-God";
                         current_Player_Health = start_Health + 25000;
@@ -2495,7 +2496,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.startColor = new Color(1, 0, 0, 1);
                         break;
                     //Gota_SSJ4
-                    case 9:
+                    case (int)CHARACTER_ID.GOTA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_Gota_SS4/Gota_SS4_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-4";
                         current_Player_Health = start_Health + 25000;
@@ -2504,7 +2505,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.Play();
                         partival_Effect.startColor = new Color(1, 0, 0, 1);
                         break;
-                    case 10:
+                    case (int)CHARACTER_ID.TRUHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Fusion_TruHan_3/Fusion_TruHan_3_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-God";
                         current_Player_Health = start_Health + 25000;
@@ -2513,7 +2514,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.Play();
                         partival_Effect.startColor = new Color(1, 0, 0, 1);
                         break;
-                    case 11:
+                    case (int)CHARACTER_ID.GOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_Goly_3/BGL_3_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "legendary";
                         current_Player_Health = start_Health + 30000;
@@ -2522,7 +2523,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.startColor = new Color(0, 1, 0, 1);
                         partival_Effect.Play();
                         break;
-                    case 12:
+                    case (int)CHARACTER_ID.GOREN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_GoRen_3/BGR_3_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-God";
                         current_Player_Health = start_Health + 30000;
@@ -2531,7 +2532,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.startColor = new Color(1, 0, 0, 1);
                         partival_Effect.Play();
                         break;
-                    case 13:
+                    case (int)CHARACTER_ID.BRO_REN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_BroRen_Legend/Bro-Ren_Legend_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "Legend";
                         current_Player_Health = start_Health + 60000;
@@ -2545,7 +2546,7 @@ public class PlayerController : MonoBehaviour
                 break;
 
             case 3:
-                if (character_Selected < 5)
+                if (character_Selected < (int)CHARACTER_ID.B_GOKU)
                 {
                     saiyan_Text.text = "SSJ-4";
                     current_Player_Health = start_Health + 7000;
@@ -2555,20 +2556,20 @@ public class PlayerController : MonoBehaviour
 
                 switch (character_Selected)
                 {
-                    case 1:
+                    case (int)CHARACTER_ID.GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Goku_SS4/G_4_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 2:
+                    case (int)CHARACTER_ID.VEGITA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Vegita_SS4/V_4_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 3:
+                    case (int)CHARACTER_ID.TRUNKS:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Trunks_SS4/T_4_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 4:
+                    case (int)CHARACTER_ID.GOHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Gohan_SS4/GH_4_Player_Controller") as RuntimeAnimatorController;
                         break;
                     //Black_Gok_SS4
-                    case 5:
+                    case (int)CHARACTER_ID.B_GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_SS4/BGO_4_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SS-Rose 3";
                         current_Player_Health = start_Health + 8000;
@@ -2576,7 +2577,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 6;
                         break;
                     //Veto_Blue
-                    case 7:
+                    case (int)CHARACTER_ID.VETO:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Veto_Blue/VT_Blue_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-Blue";
                         current_Player_Health = start_Health + 35000;
@@ -2585,7 +2586,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.startColor = new Color(0, .5f, 1, 1);
                         break;
                     //Bloly_Blue
-                    case 8:
+                    case (int)CHARACTER_ID.BLOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Bloly_Blue/Broly_Blue_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-Blue";
                         current_Player_Health = start_Health + 35000;
@@ -2594,7 +2595,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.startColor = new Color(0, .5f, 1, 1);                       
                         break;
                     //Gota_Blue
-                    case 9:
+                    case (int)CHARACTER_ID.GOTA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_Gota_Blue/Gota_Blue_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-Blue";
                         current_Player_Health = start_Health + 35000;
@@ -2602,7 +2603,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 14;
                         partival_Effect.startColor = new Color(0, .5f, 1, 1);
                         break;
-                    case 10:
+                    case (int)CHARACTER_ID.TRUHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Fusion_TruHan_4/Fusion_TruHan_4_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-Blue";
                         current_Player_Health = start_Health + 35000;
@@ -2610,7 +2611,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 14;
                         partival_Effect.startColor = new Color(0, .5f, 1, 1);
                         break;
-                    case 11:
+                    case (int)CHARACTER_ID.GOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_Goly_4/BGL_4_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-LRose";
                         current_Player_Health = start_Health + 45000;
@@ -2618,7 +2619,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player*16;
                         partival_Effect.startColor = new Color(0, 1, 0, 1);
                         break;
-                    case 12:
+                    case (int)CHARACTER_ID.GOREN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_GoRen_4/BGR_4_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-Blue";
                         current_Player_Health = start_Health + 45000;
@@ -2626,7 +2627,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player*16;
                         partival_Effect.startColor = new Color(0, .5f, 1, 1);
                         break;
-                    case 13:
+                    case (int)CHARACTER_ID.BRO_REN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_BroRen_Golden/Bro-Ren_Golden_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "Golden";
                         current_Player_Health = start_Health + 90000;
@@ -2639,7 +2640,7 @@ public class PlayerController : MonoBehaviour
                 break;
 
             case 4:
-                if (character_Selected < 5)
+                if (character_Selected < (int)CHARACTER_ID.B_GOKU)
                 {
                     saiyan_Text.text = "SSJ-God";
                     current_Player_Health = start_Health + 11000;
@@ -2650,20 +2651,20 @@ public class PlayerController : MonoBehaviour
                 switch (character_Selected)
                 {
                     //God Form
-                    case 1:
+                    case (int)CHARACTER_ID.GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Goku_God/G_G_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 2:
+                    case (int)CHARACTER_ID.VEGITA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Vegita_God/V_G_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 3:
+                    case (int)CHARACTER_ID.TRUNKS:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Trunks_God/T_G_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 4:
+                    case (int)CHARACTER_ID.GOHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Gohan_God/GH_G_Player_Controller") as RuntimeAnimatorController;
                         break;
                     //Black_Gok_SSJGod
-                    case 5:
+                    case (int)CHARACTER_ID.B_GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_God/BGO_God_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-God";
                         current_Player_Health = start_Health + 13000;
@@ -2672,7 +2673,7 @@ public class PlayerController : MonoBehaviour
                         partival_Effect.Play();
                         break;
                     //Veto_MUI
-                    case 7:
+                    case (int)CHARACTER_ID.VETO:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Veto_MU/VT_MU_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-MUI";
                         current_Player_Health = start_Health + 55000;
@@ -2680,7 +2681,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 16;
                         break;
                     //Bloly_Legend
-                    case 8:
+                    case (int)CHARACTER_ID.BLOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Bloly_Legend/Broly_Legend_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "Legendary";
                         current_Player_Health = start_Health + 50000;
@@ -2688,7 +2689,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 14; 
                         partival_Effect.startColor = new Color(0, 1, 0, 1);
                         break;
-                    case 9:
+                    case (int)CHARACTER_ID.GOTA:
                        ani.runtimeAnimatorController = Resources.Load("Player_Animation/ZZ_Gota_M_Untra/Gota_Master_Untra_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ4-MUI";
                         current_Player_Health = start_Health + 55000;
@@ -2696,7 +2697,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 16;
                         partival_Effect.startColor = new Color(1, 1, 1, 1);
                         break;
-                    case 10:
+                    case (int)CHARACTER_ID.TRUHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Fusion_TruHan_5/Fusion_TruHan_5_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-MUI";
                         current_Player_Health = start_Health + 55000;
@@ -2704,7 +2705,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player * 16;
                         partival_Effect.startColor = new Color(1, 1, 1, 1);
                         break;
-                    case 11:
+                    case (int)CHARACTER_ID.GOLY:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_Goly_5/BGL_5_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-MUI";
                         current_Player_Health = start_Health + 70000;
@@ -2712,7 +2713,7 @@ public class PlayerController : MonoBehaviour
                         current_Dame_Player = start_Dame_Player*20;
                         partival_Effect.startColor = new Color(1, 1, 1, 1);
                         break;
-                    case 12:
+                    case (int)CHARACTER_ID.GOREN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_B_GoRen_5/BGR_5_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-MUI";
                         current_Player_Health = start_Health + 70000;
@@ -2726,7 +2727,7 @@ public class PlayerController : MonoBehaviour
 
             //Blue_Form
             case 5:
-                if (character_Selected < 5)
+                if (character_Selected < (int)CHARACTER_ID.B_GOKU)
                 {
                     saiyan_Text.text = "SSJ-Blue";
                     current_Player_Health = start_Health + 15000;
@@ -2736,19 +2737,19 @@ public class PlayerController : MonoBehaviour
                 }
                 switch (character_Selected)
                 {
-                    case 1:
+                    case (int)CHARACTER_ID.GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Goku_Blue/G_B_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 2:
+                    case (int)CHARACTER_ID.VEGITA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Vegita_Blue/V_B_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 3:
+                    case (int)CHARACTER_ID.TRUNKS:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Trunks_Blue/T_B_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 4:
+                    case (int)CHARACTER_ID.GOHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Gohan_Blue/GH_Blue_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 5:
+                    case (int)CHARACTER_ID.B_GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_Blue/BGO_Blue_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-Blue";
                         current_Player_Health = start_Health + 18000;
@@ -2762,7 +2763,7 @@ public class PlayerController : MonoBehaviour
 
             //Ultra_Instinct
             case 6:
-                if (character_Selected < 5)
+                if (character_Selected < (int)CHARACTER_ID.B_GOKU)
                 {
                     saiyan_Text.text = "SSJ-UI";
                     current_Player_Health = start_Health + 20000;
@@ -2772,19 +2773,19 @@ public class PlayerController : MonoBehaviour
                 }
                 switch (character_Selected)
                 {
-                    case 1:
+                    case (int)CHARACTER_ID.GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Goku_U_1/G_U1_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 2:
+                    case (int)CHARACTER_ID.VEGITA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Vegita_U_1/V_U1_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 3:
+                    case (int)CHARACTER_ID.TRUNKS:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Trunks_U_1/T_U1_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 4:
+                    case (int)CHARACTER_ID.GOHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Gohan_U_1/GH_U_1_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 5:
+                    case (int)CHARACTER_ID.B_GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_Untra/BGO_U_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-UI";
                         current_Player_Health = start_Health + 25000;
@@ -2798,7 +2799,7 @@ public class PlayerController : MonoBehaviour
 
             //Ultra_Instinct
             case 7:
-                if (character_Selected < 5)
+                if (character_Selected < (int)CHARACTER_ID.B_GOKU)
                 {
                     saiyan_Text.text = "SSJ-MUI";
                     current_Player_Health = start_Health + 25000;
@@ -2807,19 +2808,19 @@ public class PlayerController : MonoBehaviour
                 }
                 switch (character_Selected)
                 {
-                    case 1:
+                    case (int)CHARACTER_ID.GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Goku_U_2/G_U2_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 2:
+                    case (int)CHARACTER_ID.VEGITA:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Vegita_U_2/V_U2_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 3:
+                    case (int)CHARACTER_ID.TRUNKS:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Trunks_U_2/T_U2_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 4:
+                    case (int)CHARACTER_ID.GOHAN:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Gohan_U_2/GH_U_2_Player_Controller") as RuntimeAnimatorController;
                         break;
-                    case 5:
+                    case (int)CHARACTER_ID.B_GOKU:
                         ani.runtimeAnimatorController = Resources.Load("Player_Animation/Z_Black_Gok_M_Untra/BGO_MU_Player_Controller") as RuntimeAnimatorController;
                         saiyan_Text.text = "SSJ-MUI";
                         current_Player_Health = start_Health + 30000;

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using GLOBALDEFINE;
 
 public partial class Upgrades_Shop : MonoBehaviour
 {
@@ -81,7 +82,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 // its top rank is shown as Max with the button disabled even when the player could
                 // afford the cost. If it moved above them, an affordable upgrade would re-enable
                 // the button.
-                if (number_Character < 5 && current_Saiya_Level >= 8)
+                if (number_Character < (int)CHARACTER_ID.B_GOKU && current_Saiya_Level >= 8)
                 {
                     upgrades_character_Button.enabled = false;
                     text_Unlock_Character.text = "Max";
@@ -94,7 +95,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 switch (number_Character)
                 {
 
-                    case 5:
+                    case (int)CHARACTER_ID.B_GOKU:
                         if (current_Saiya_Level >= 9)
                         {
                             upgrades_character_Button.enabled = false;
@@ -103,7 +104,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                         }
                         break;
 
-                    case 6:
+                    case (int)CHARACTER_ID.JJREN:
                         if (current_Saiya_Level >= 4)
                         {
                             upgrades_character_Button.enabled = false;
@@ -112,7 +113,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                         }
                         break;
 
-                    case 7:
+                    case (int)CHARACTER_ID.VETO:
                         if (current_Saiya_Level >= 6)
                         {
                             upgrades_character_Button.enabled = false;
@@ -121,7 +122,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                         }
                         break;
 
-                    case 8:
+                    case (int)CHARACTER_ID.BLOLY:
                         if (current_Saiya_Level >= 6)
                         {
                             upgrades_character_Button.enabled = false;
@@ -130,7 +131,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                         }
                         break;
 
-                    case 9:
+                    case (int)CHARACTER_ID.GOTA:
                         if (current_Saiya_Level >= 6)
                         {
                             upgrades_character_Button.enabled = false;
@@ -139,7 +140,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                         }
                         break;
 
-                    case 10:
+                    case (int)CHARACTER_ID.TRUHAN:
                         if (current_Saiya_Level >= 6)
                         {
                             upgrades_character_Button.enabled = false;
@@ -148,7 +149,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                         }
                         break;
 
-                    case 11:
+                    case (int)CHARACTER_ID.GOLY:
                         if (current_Saiya_Level >= 6)
                         {
                             upgrades_character_Button.enabled = false;
@@ -157,7 +158,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                         }
                         break;
 
-                    case 12:
+                    case (int)CHARACTER_ID.GOREN:
                         if (current_Saiya_Level >= 6)
                         {
                             upgrades_character_Button.enabled = false;
@@ -166,7 +167,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                         }
                         break;
 
-                    case 13:
+                    case (int)CHARACTER_ID.BRO_REN:
                         if (current_Saiya_Level >= 5)
                         {
                             upgrades_character_Button.enabled = false;

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using GLOBALDEFINE;
 
 public partial class Upgrades_Shop : MonoBehaviour {
 
@@ -12,7 +13,7 @@ public partial class Upgrades_Shop : MonoBehaviour {
 	public void Add_Black_Gok_Abbility () {
 		// The number is set before loading, because Load_Player_Charater and Start_SetUp_Ability
 		// read number_Character to decide which fighter's data to show.
-		number_Character = 5;
+		number_Character = (int)CHARACTER_ID.B_GOKU;
 		Load_Player_Charater ();
 		Start_SetUp_Ability ();
 
@@ -76,7 +77,7 @@ public partial class Upgrades_Shop : MonoBehaviour {
 	/// Fighter 6 is at index 5. The order of steps matches Add_Black_Gok_Abbility.
 	/// </summary>
 	public void Add_Jjren_Abbility () {
-		number_Character = 6;
+		number_Character = (int)CHARACTER_ID.JJREN;
 		Load_Player_Charater ();
 		Start_SetUp_Ability ();
 
@@ -127,7 +128,7 @@ public partial class Upgrades_Shop : MonoBehaviour {
 	/// Fighter 7 is at index 6.
 	/// </summary>
 	public void Add_Veto_Abbility () {
-		number_Character = 7;
+		number_Character = (int)CHARACTER_ID.VETO;
 		Load_Player_Charater ();
 		Start_SetUp_Ability ();
 
@@ -178,7 +179,7 @@ public partial class Upgrades_Shop : MonoBehaviour {
 	/// Fighter 8 is at index 7.
 	/// </summary>
 	public void Add_Bloly_Abbility () {
-		number_Character = 8;
+		number_Character = (int)CHARACTER_ID.BLOLY;
 		Load_Player_Charater ();
 		Start_SetUp_Ability ();
 
@@ -229,7 +230,7 @@ public partial class Upgrades_Shop : MonoBehaviour {
 	/// Fighter 9 is at index 8.
 	/// </summary>
 	public void Add_Gota_Abbility () {
-		number_Character = 9;
+		number_Character = (int)CHARACTER_ID.GOTA;
 		Load_Player_Charater ();
 		Start_SetUp_Ability ();
 
@@ -280,7 +281,7 @@ public partial class Upgrades_Shop : MonoBehaviour {
 	/// Fighter 10 is at index 9.
 	/// </summary>
 	public void Add_TruHan_Abbility () {
-		number_Character = 10;
+		number_Character = (int)CHARACTER_ID.TRUHAN;
 		Load_Player_Charater ();
 		Start_SetUp_Ability ();
 
@@ -331,7 +332,7 @@ public partial class Upgrades_Shop : MonoBehaviour {
 	/// Fighter 11 is at index 10.
 	/// </summary>
 	public void Add_Goly_Abbility () {
-		number_Character = 11;
+		number_Character = (int)CHARACTER_ID.GOLY;
 		Load_Player_Charater ();
 		Start_SetUp_Ability ();
 
@@ -382,7 +383,7 @@ public partial class Upgrades_Shop : MonoBehaviour {
 	/// Fighter 12 is at index 11.
 	/// </summary>
 	public void Add_Goren_Abbility () {
-		number_Character = 12;
+		number_Character = (int)CHARACTER_ID.GOREN;
 		Load_Player_Charater ();
 		Start_SetUp_Ability ();
 
@@ -434,7 +435,7 @@ public partial class Upgrades_Shop : MonoBehaviour {
 	/// elements, or these handlers throw an index error.
 	/// </summary>
 	public void Add_Bro_Ren_Abbility () {
-		number_Character = 13;
+		number_Character = (int)CHARACTER_ID.BRO_REN;
 		Load_Player_Charater ();
 		Start_SetUp_Ability ();
 

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using GLOBALDEFINE;
 
 public partial class Upgrades_Shop : MonoBehaviour
 {
@@ -17,7 +18,7 @@ public partial class Upgrades_Shop : MonoBehaviour
         // Fighters 1 to 4 share one stage table and differ only in which icon array is read.
         // Everything from 5 up has its own table, prices and icons. Zero and negative numbers also
         // take this branch, where they get the stage text but no icon change.
-        if (number_Character < 5)
+        if (number_Character < (int)CHARACTER_ID.B_GOKU)
         {
             // The level doubles as the icon index here: level n shows entry n of the fighter's
             // icon array. Each of the four arrays therefore needs at least nine entries (0 to 8).
@@ -55,16 +56,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     // changes.
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[0];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[0];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[0];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[0];
                             break;
                     }
@@ -84,16 +85,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Lightning.SetActive(false);
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[1];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[1];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[1];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[1];
                             break;
                     }
@@ -112,16 +113,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Lightning.SetActive(true);
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[2];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[2];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[2];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[2];
                             break;
                     }
@@ -138,16 +139,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Lightning.SetActive(true);
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[3];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[3];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[3];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[3];
                             break;
                     }
@@ -164,16 +165,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Lightning.SetActive(true);
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[4];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[4];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[4];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[4];
                             break;
                     }
@@ -192,16 +193,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Lightning.SetActive(true);
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[5];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[5];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[5];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[5];
                             break;
                     }
@@ -218,16 +219,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Lightning.SetActive(true);
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[6];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[6];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[6];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[6];
                             break;
                     }
@@ -244,16 +245,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Lightning.SetActive(true);
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[7];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[7];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[7];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[7];
                             break;
                     }
@@ -276,16 +277,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Lightning.SetActive(true);
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[8];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[8];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[8];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[8];
                             break;
                     }
@@ -305,16 +306,16 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Lightning.SetActive(true);
                     switch (number_Character)
                     {
-                        case 1:
+                        case (int)CHARACTER_ID.GOKU:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Goku_Icon[8];
                             break;
-                        case 2:
+                        case (int)CHARACTER_ID.VEGITA:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Vegita_Icon[8];
                             break;
-                        case 3:
+                        case (int)CHARACTER_ID.TRUNKS:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Trunks_Icon[8];
                             break;
-                        case 4:
+                        case (int)CHARACTER_ID.GOHAN:
                             up_Saiyan_Image.sprite = sprite_Saiyan_Gohan_Icon[8];
                             break;
                     }
@@ -327,7 +328,7 @@ public partial class Upgrades_Shop : MonoBehaviour
             // case, so the panel keeps whatever the previous call left in every field.
             switch (number_Character)
             {
-                case 5:
+                case (int)CHARACTER_ID.B_GOKU:
                     // For special fighters level 0 is the locked state. Its entry shows the unlock
                     // price but the stats of the final stage. Levels 1 and up read icon index
                     // level - 1, and level 0 takes the last slot, so sprite_BlackGo_Icon needs ten
@@ -485,7 +486,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                             break;
                     }
                     break;
-                case 6:
+                case (int)CHARACTER_ID.JJREN:
                     // This fighter's table is short: an unlock, three priced stages and a Max
                     // stage. Icons follow the same offset, level n at index n - 1 and level 0 at
                     // index 4, so sprite_Jjren_Icon needs five entries.
@@ -571,7 +572,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                             break;
                     }
                     break;
-                case 7:
+                case (int)CHARACTER_ID.VETO:
                     // Level 0 here is a fusion entry rather than an unlock. It never gets a price:
                     // its label reads "Fusion" and its value is the same 99999999 used for Max.
                     // Icons follow level n at index n - 1, with level 0 at index 6, so
@@ -661,7 +662,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                     saiyan_Effect[1].color = new Color(1f, 0.8f, 0f, 0.5f);
                     saiyan_Lightning.SetActive(true);
                     break;
-                case 8:
+                case (int)CHARACTER_ID.BLOLY:
                     // Same layout as the others: an unlock at level 0 showing the final stage's
                     // stats, priced stages 1 to 5, Max at 6, and level 0 reading the last icon
                     // slot (index 6). Unlocking costs 50000 and the priced stages another 285000,
@@ -769,7 +770,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                             break;
                     }
                     break;
-                case 9:
+                case (int)CHARACTER_ID.GOTA:
                     // Level 0 is a fusion entry with no price, and level 6 is Max. Levels 1 to 5
                     // cost 15000 + 30000 + 50000 + 70000 + 120000 = 285000. Icons follow index
                     // level - 1, with level 0 at index 6.
@@ -873,7 +874,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                             break;
                     }
                     break;
-                case 10:
+                case (int)CHARACTER_ID.TRUHAN:
                     // This table has the same shape and prices as the previous fighter: a fusion
                     // entry at level 0, 285000 across levels 1 to 5, and Max at 6. Icons use index
                     // level - 1, with index 6 for level 0.
@@ -977,7 +978,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                             break;
                     }
                     break;
-                case 11:
+                case (int)CHARACTER_ID.GOLY:
                     // The fusion entry at level 0 shows the top stats of this table (X20, +70000,
                     // 600%). The priced stages cost 25000 + 50000 + 80000 + 120000 + 180000 =
                     // 455000. Icon index is level - 1, and level 0 reads index 6.
@@ -1083,7 +1084,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                             break;
                     }
                     break;
-                case 12:
+                case (int)CHARACTER_ID.GOREN:
                     // This table has the same prices as the previous fighter, 455000 across levels
                     // 1 to 5. It also has the same fusion entry at level 0 and the same icon
                     // offset.
@@ -1189,7 +1190,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                             break;
                     }
                     break;
-                case 13:
+                case (int)CHARACTER_ID.BRO_REN:
                     // This table has one priced stage fewer than the others. Level 0 is a fusion
                     // entry, levels 1 to 4 are priced at 50000 + 100000 + 170000 + 250000 =
                     // 570000, and level 5 is Max. Level 0 therefore reads icon index 5 rather than

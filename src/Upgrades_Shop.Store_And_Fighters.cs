@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using GLOBALDEFINE;
 
 public partial class Upgrades_Shop : MonoBehaviour
 {
@@ -571,7 +572,7 @@ public partial class Upgrades_Shop : MonoBehaviour
     /// </summary>
     public void Add_Goku_Abbility()
     {
-        number_Character = 1;
+        number_Character = (int)CHARACTER_ID.GOKU;
         // number_Character must be set before these calls, because they read the new selection.
         Load_Player_Charater();
         Start_SetUp_Ability();
@@ -622,7 +623,7 @@ public partial class Upgrades_Shop : MonoBehaviour
     /// </summary>
     public void Add_Vegita_Abbility()
     {
-        number_Character = 2;
+        number_Character = (int)CHARACTER_ID.VEGITA;
         Load_Player_Charater();
         Start_SetUp_Ability();
         selec_Character_Button[0].enabled = true;
@@ -669,7 +670,7 @@ public partial class Upgrades_Shop : MonoBehaviour
     /// </summary>
     public void Add_Futune_Trunks_Abbility()
     {
-        number_Character = 3;
+        number_Character = (int)CHARACTER_ID.TRUNKS;
         Load_Player_Charater();
         Start_SetUp_Ability();
         selec_Character_Button[0].enabled = true;
@@ -716,7 +717,7 @@ public partial class Upgrades_Shop : MonoBehaviour
     /// </summary>
     public void Add_Gohan_Abbility()
     {
-        number_Character = 4;
+        number_Character = (int)CHARACTER_ID.GOHAN;
         Load_Player_Charater();
         Start_SetUp_Ability();
         selec_Character_Button[0].enabled = true;

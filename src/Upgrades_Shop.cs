@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using GLOBALDEFINE;
 
 public partial class Upgrades_Shop : MonoBehaviour
 {
@@ -153,49 +154,49 @@ public partial class Upgrades_Shop : MonoBehaviour
         // data, only the saved totals, and shop and ad setup below still run.
         switch (number_Character)
         {
-            case 1:
+            case (int)CHARACTER_ID.GOKU:
                 Add_Goku_Abbility();
                 break;
 
-            case 2:
+            case (int)CHARACTER_ID.VEGITA:
                 Add_Vegita_Abbility();
                 break;
 
-            case 3:
+            case (int)CHARACTER_ID.TRUNKS:
                 Add_Futune_Trunks_Abbility();
                 break;
 
-            case 4:
+            case (int)CHARACTER_ID.GOHAN:
                 Add_Gohan_Abbility();
                 break;
-            case 5:
+            case (int)CHARACTER_ID.B_GOKU:
                 Add_Black_Gok_Abbility();
                 break;
 
-            case 6:
+            case (int)CHARACTER_ID.JJREN:
                 Add_Jjren_Abbility();
                 break;
 
-            case 7:
+            case (int)CHARACTER_ID.VETO:
                 Add_Veto_Abbility();
                 break;
-            case 8:
+            case (int)CHARACTER_ID.BLOLY:
                 Add_Bloly_Abbility();
                 break;
 
-            case 9:
+            case (int)CHARACTER_ID.GOTA:
                 Add_Gota_Abbility();
                 break;
-            case 10:
+            case (int)CHARACTER_ID.TRUHAN:
                 Add_TruHan_Abbility();
                 break;
-            case 11:
+            case (int)CHARACTER_ID.GOLY:
                 Add_Goly_Abbility();
                 break;
-            case 12:
+            case (int)CHARACTER_ID.GOREN:
                 Add_Goren_Abbility();
                 break;
-            case 13:
+            case (int)CHARACTER_ID.BRO_REN:
                 Add_Bro_Ren_Abbility();
                 break;
             default:
@@ -288,7 +289,7 @@ public partial class Upgrades_Shop : MonoBehaviour
         // and the name labels are left unchanged.
         switch (number_Character)
         {
-            case 1:
+            case (int)CHARACTER_ID.GOKU:
                 // Every missing key reads as 0, so a fighter never saved starts locked with all
                 // levels at 0.
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("GOK_UNLOCK");
@@ -308,7 +309,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 character_Name[1].text = "GOK";
                 break;
 
-            case 2:
+            case (int)CHARACTER_ID.VEGITA:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("VETA_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("VEGITA_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("VEGITA_MANA");
@@ -323,7 +324,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 character_Name[1].text = "VETA";
                 break;
 
-            case 3:
+            case (int)CHARACTER_ID.TRUNKS:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("TRUN_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("TRUNKS_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("TRUNKS_MANA");
@@ -339,7 +340,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 break;
 
 
-            case 4:
+            case (int)CHARACTER_ID.GOHAN:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("GOHA_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("GOHAN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("GOHAN_MANA");
@@ -355,7 +356,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 break;
 
 
-            case 5:
+            case (int)CHARACTER_ID.B_GOKU:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("B_GOK_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("B_GOK_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("B_GOK_MANA");
@@ -371,7 +372,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 break;
 
 
-            case 6:
+            case (int)CHARACTER_ID.JJREN:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("JJREN_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("JJREN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("JJREN_MANA");
@@ -387,7 +388,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 break;
 
 
-            case 7:
+            case (int)CHARACTER_ID.VETO:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("VETO_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("VETO_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("VETO_MANA");
@@ -403,7 +404,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 break;
 
 
-            case 8:
+            case (int)CHARACTER_ID.BLOLY:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("BLOLY_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("BLOLY_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("BLOLY_MANA");
@@ -419,7 +420,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 break;
 
 
-            case 9:
+            case (int)CHARACTER_ID.GOTA:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("GOTA_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("GOTA_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("GOTA_MANA");
@@ -434,7 +435,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 character_Name[1].text = "GO-TA";
                 break;
 
-            case 10:
+            case (int)CHARACTER_ID.TRUHAN:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("TRUHAN_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("TRUHAN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("TRUHAN_MANA");
@@ -449,7 +450,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 character_Name[1].text = "TRU-HAN";
                 break;
 
-            case 11:
+            case (int)CHARACTER_ID.GOLY:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("GOLY_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("GOLY_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("GOLY_MANA");
@@ -464,7 +465,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 character_Name[1].text = "B-GOLY";
                 break;
 
-            case 12:
+            case (int)CHARACTER_ID.GOREN:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("GOREN_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("GOREN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("GOREN_MANA");
@@ -479,7 +480,7 @@ public partial class Upgrades_Shop : MonoBehaviour
                 character_Name[1].text = "B-GOREN";
                 break;
 
-            case 13:
+            case (int)CHARACTER_ID.BRO_REN:
                 set_Is_Character_Unlock = PlayerPrefs.GetInt("BRO_REN_UNLOCK");
                 current_Health_Level = PlayerPrefs.GetInt("BRO_REN_HEALTH");
                 current_Mana_Level = PlayerPrefs.GetInt("BRO_REN_MANA");

@@ -2,6 +2,7 @@ using System ;
 using UnityEngine ;
 using UnityEngine.UI ;
 using UnityEngine.SceneManagement ;
+using GLOBALDEFINE;
 
 /// <summary>
 /// Drives the hero in the boss scene: run to the boss, fill and time the power meter, transform as
@@ -92,55 +93,55 @@ public class ZZ_Player_Boss : MonoBehaviour
 		// controller, and Saiyan then never transforms.
 		switch (charater_Selected)
 		{
-			case 1 :
+			case (int)CHARACTER_ID.GOKU :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_Gok_Base/ZP_GoK_Base_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 2 :
+			case (int)CHARACTER_ID.VEGITA :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_Vegeta_Base/ZP_Vegeta_Base_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 3 :
+			case (int)CHARACTER_ID.TRUNKS :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_FTruns_Base/ZP_F_Truns_B_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 4 :
+			case (int)CHARACTER_ID.GOHAN :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_GoH_Base/ZP_Goh_Base_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 5 :
+			case (int)CHARACTER_ID.B_GOKU :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_Black_Gok_Base/ZP_Black_Gok_Base_Controller") as RuntimeAnimatorController ;
 			break ;
 
-			case 6 :
+			case (int)CHARACTER_ID.JJREN :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_Jjren_Base/ZP_Jjren_Base_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 7 :
+			case (int)CHARACTER_ID.VETO :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_Veto_Base/ZP_VTo_Base_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 8 :
+			case (int)CHARACTER_ID.BLOLY :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_Bloly_Base/ZP_Bloly_Base_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 9 :
+			case (int)CHARACTER_ID.GOTA :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_Gota_Base/ZP_Gota_Base_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 10 :
+			case (int)CHARACTER_ID.TRUHAN :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_F_TruHan_Base/ZP_F_TruHan_B_Controller") as RuntimeAnimatorController ;
 			break ;
 
-			case 11 :
+			case (int)CHARACTER_ID.GOLY :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_B_Goly_Base/ZP_B_GoLy_B_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 12 :
+			case (int)CHARACTER_ID.GOREN :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_B_GoRen_Base/ZP_B_GoRen_B_Controller") as RuntimeAnimatorController ;
 			break ;
 			
-			case 13 :
+			case (int)CHARACTER_ID.BRO_REN :
 				ani.runtimeAnimatorController = Resources.Load ("ZZ_Boss_Earn_ball/Z_Player/ZP_Bro-Ren_Base/ZP_Bro-Ren_Base_Controller") as RuntimeAnimatorController ;
 			break ;
 			
@@ -529,7 +530,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 			// is_Up_Saiyan flag holds a single pending transform.
 			switch (charater_Selected)
 			{
-				case 1 :
+				case (int)CHARACTER_ID.GOKU :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -561,7 +562,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 				
-				case 2 :
+				case (int)CHARACTER_ID.VEGITA :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -593,7 +594,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 3 :
+				case (int)CHARACTER_ID.TRUNKS :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -625,7 +626,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 4 :
+				case (int)CHARACTER_ID.GOHAN :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -657,7 +658,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 5 :
+				case (int)CHARACTER_ID.B_GOKU :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -689,7 +690,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 6 :
+				case (int)CHARACTER_ID.JJREN :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -721,7 +722,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 7 :
+				case (int)CHARACTER_ID.VETO :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -753,7 +754,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 8 :
+				case (int)CHARACTER_ID.BLOLY :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -785,7 +786,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 9 :
+				case (int)CHARACTER_ID.GOTA :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -817,7 +818,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 10 :
+				case (int)CHARACTER_ID.TRUHAN :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -849,7 +850,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 11 :
+				case (int)CHARACTER_ID.GOLY :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -881,7 +882,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 12 :
+				case (int)CHARACTER_ID.GOREN :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :
@@ -913,7 +914,7 @@ public class ZZ_Player_Boss : MonoBehaviour
 					}
 				break ;
 
-				case 13 :
+				case (int)CHARACTER_ID.BRO_REN :
 					switch (current_Saiyan_Level)
 					{
 						case 1 :

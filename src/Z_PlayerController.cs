@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
+using GLOBALDEFINE;
 
 /// <summary>
 /// Drives the hero through a fixed cycle. Begin_Scene starts the run. Arriving at next_Pos starts
@@ -108,43 +109,43 @@ public class Z_PlayerController : MonoBehaviour
 		// Any selection outside 1 to 13, including the unsaved value 0, keeps the animator
 		// controller assigned in the scene.
 		switch (charater_Selected) {
-		case 1:
+		case (int)CHARACTER_ID.GOKU:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_Goku_Base/Z_Goku_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 2:
+		case (int)CHARACTER_ID.VEGITA:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_Vegita_Base/Z_Vegita_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 3:
+		case (int)CHARACTER_ID.TRUNKS:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_Trunks_Base/Z_Trunks_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 4:
+		case (int)CHARACTER_ID.GOHAN:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_Gohan_Base/Z_Gohan_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 5:
+		case (int)CHARACTER_ID.B_GOKU:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_Black_GOK_Base/Z_B_GOK_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 6:
+		case (int)CHARACTER_ID.JJREN:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_Jjren_Base/Z_Jjren_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 7:
+		case (int)CHARACTER_ID.VETO:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_Veto_Base/Z_Veto_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 8:
+		case (int)CHARACTER_ID.BLOLY:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_Bloly_Base/Z_Bloly_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 9:
+		case (int)CHARACTER_ID.GOTA:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/ZZ_Gota_Base/Z_Gota_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 10:
+		case (int)CHARACTER_ID.TRUHAN:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_F_TruHan_Base/Z_F_TruHan_B_Controller") as RuntimeAnimatorController;
 			break;
-		case 11:
+		case (int)CHARACTER_ID.GOLY:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_B_Goly_Base/Z_B_GoLy_Base_Controller") as RuntimeAnimatorController;
 			break;
-		case 12:
+		case (int)CHARACTER_ID.GOREN:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_B_GoRen_Base/Z_B_GoRen_B_Controller") as RuntimeAnimatorController;
 			break;
-		case 13:
+		case (int)CHARACTER_ID.BRO_REN:
 			ani.runtimeAnimatorController = Resources.Load ("Z_Ball/Z_Bro-Ren_Base/Z_Bro-Ren_Base_Controller") as RuntimeAnimatorController;
 			break;
 		default:
@@ -484,7 +485,7 @@ public class Z_PlayerController : MonoBehaviour
 			is_Up_Saiyan = false;
 			switch (charater_Selected) {
 
-			case 1:
+			case (int)CHARACTER_ID.GOKU:
 				
 				switch (current_Saiyan_Level) {
 				// The level 1 to 2 change sets no "Run" trigger, unlike the others. The newly
@@ -510,7 +511,7 @@ public class Z_PlayerController : MonoBehaviour
 
 			     break;
 
-			case 2:
+			case (int)CHARACTER_ID.VEGITA:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -533,7 +534,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 3:
+			case (int)CHARACTER_ID.TRUNKS:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -556,7 +557,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 4:
+			case (int)CHARACTER_ID.GOHAN:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -579,7 +580,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 5:
+			case (int)CHARACTER_ID.B_GOKU:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -602,7 +603,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 6:
+			case (int)CHARACTER_ID.JJREN:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -626,7 +627,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 7:
+			case (int)CHARACTER_ID.VETO:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -649,7 +650,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 8:
+			case (int)CHARACTER_ID.BLOLY:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -672,7 +673,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 9:
+			case (int)CHARACTER_ID.GOTA:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -695,7 +696,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 10:
+			case (int)CHARACTER_ID.TRUHAN:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -718,7 +719,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 11:
+			case (int)CHARACTER_ID.GOLY:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -741,7 +742,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 12:
+			case (int)CHARACTER_ID.GOREN:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
@@ -764,7 +765,7 @@ public class Z_PlayerController : MonoBehaviour
 				}
 
 				break;
-			case 13:
+			case (int)CHARACTER_ID.BRO_REN:
 				
 				switch (current_Saiyan_Level) {
 				case 1:
