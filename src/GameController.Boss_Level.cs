@@ -2460,8 +2460,6 @@ public partial class GameController : MonoBehaviour
 							boss_Parfabs = Resources.Load(string.Empty + bossGameObject[82]) as GameObject;
 							boss_Object = Instantiate(boss_Parfabs, posSpawnBoss, Quaternion.identity);
 							boss_Con = boss_Object.GetComponent<Boss_Controller>();
-							// Only the layout differs here: the same arguments as every other
-							// case, split across two lines.
 							boss_Con.Add_Ability_Boss(9600000, 30500, slider_Boss_Health, B_power_Text,
 								boss_Combat_Power_Text);
 

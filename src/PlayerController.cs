@@ -101,8 +101,8 @@ public class PlayerController : MonoBehaviour
     public int player_Move_Number_Effect;
     float horizontal_Value;
     float vertical_Value;
-    float player_Pos_horizontal_A;
-    float player_Pos_horizontal_B;
+    float previous_Horizontal_Axis;
+    float current_Horizontal_Axis;
 
     int start_Dame_Player;
     /// <summary>
@@ -1423,10 +1423,10 @@ public class PlayerController : MonoBehaviour
         {
             vertical_Value = CrossPlatformInputManager.GetAxis("Vertical");
         }
-        player_Pos_horizontal_B = CrossPlatformInputManager.GetAxis("Horizontal");
+        current_Horizontal_Axis = CrossPlatformInputManager.GetAxis("Horizontal");
 
         // When vertical input is at least as strong as horizontal, the plain run animation is used
-        // and nothing returns early. Only this path reaches the update of player_Pos_horizontal_A
+        // and nothing returns early. Only this path reaches the update of previous_Horizontal_Axis
         // at the bottom.
         if (horizontal_Value <= vertical_Value)
         {
@@ -1447,7 +1447,7 @@ public class PlayerController : MonoBehaviour
                     // A horizontal input that is falling or unchanged relative to the stored
                     // value, while the player is left of the boss, plays Run 2. A rising input
                     // plays Run 0.
-                    if ((player_Pos_horizontal_B - player_Pos_horizontal_A) <= 0f)
+                    if ((current_Horizontal_Axis - previous_Horizontal_Axis) <= 0f)
                     {
                         ani.SetInteger("Run", 2);
                     }
@@ -1459,7 +1459,7 @@ public class PlayerController : MonoBehaviour
                 }
                 else if (transform.position.x - boss_Object.transform.position.x > 0f)
                 {
-                    if ((player_Pos_horizontal_B - player_Pos_horizontal_A) <= 0f)
+                    if ((current_Horizontal_Axis - previous_Horizontal_Axis) <= 0f)
                     {
                         ani.SetInteger("Run", 0);
                     }
@@ -1477,7 +1477,7 @@ public class PlayerController : MonoBehaviour
                 //Ben Trai Quai
                 if (transform.position.x - boss_Object.transform.position.x <= 0f)
                 {
-                    if ((player_Pos_horizontal_B - player_Pos_horizontal_A) <= 0f)
+                    if ((current_Horizontal_Axis - previous_Horizontal_Axis) <= 0f)
                     {
                         ani.SetInteger("Run", 2);
                     }
@@ -1489,7 +1489,7 @@ public class PlayerController : MonoBehaviour
                 }
                 else if (transform.position.x - boss_Object.transform.position.x > 0f)
                 {
-                    if ((player_Pos_horizontal_B - player_Pos_horizontal_A) <= 0f)
+                    if ((current_Horizontal_Axis - previous_Horizontal_Axis) <= 0f)
                     {
                         ani.SetInteger("Run", 0);
                     }
@@ -1507,7 +1507,7 @@ public class PlayerController : MonoBehaviour
 
         // The previous horizontal input is stored only when the branch above did not return. The
         // comparisons can therefore be measured against an older frame.
-        player_Pos_horizontal_A = CrossPlatformInputManager.GetAxis("Horizontal");
+        previous_Horizontal_Axis = CrossPlatformInputManager.GetAxis("Horizontal");
 
     }
 
@@ -1591,7 +1591,7 @@ public class PlayerController : MonoBehaviour
                 if (transform.position.x - boss_Object.transform.position.x <= 0f)
                 {
                     //Ben Trai Quai
-                    if ((player_Pos_horizontal_B - player_Pos_horizontal_A) <= 0f)
+                    if ((current_Horizontal_Axis - previous_Horizontal_Axis) <= 0f)
                     {
                         rb.velocity = Vector2.left * moveSpeed * 5;
                     }
@@ -1604,7 +1604,7 @@ public class PlayerController : MonoBehaviour
                 else if (transform.position.x - boss_Object.transform.position.x > 0f)
                 {
                     //Ben Phai Quai
-                    if ((player_Pos_horizontal_B - player_Pos_horizontal_A) <= 0f)
+                    if ((current_Horizontal_Axis - previous_Horizontal_Axis) <= 0f)
                     {
                         rb.velocity = Vector2.left * moveSpeed * 5;
                     }
