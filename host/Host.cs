@@ -16,7 +16,7 @@ using UnityStandardAssets.CrossPlatformInput;
 public class Host
 {
 	const string Help = @"commands:
-  load <scene>                 load a scene (" + "{0}" + @")
+  load <scene>                 load a scene ({0})
   press <handler>[#n] [args]   press a button: the scene's button for that handler (the n-th of several,
                                else the first that can be pressed),
                                else a public method of a component in the scene
@@ -24,7 +24,7 @@ public class Host
                                        (the object by name, else by tag, e.g. Boss)
   trigger <object>[#n] <tag|object>    OnTriggerEnter2D on the object, from a collider of that tag or object
   axis <Horizontal|Vertical> <value>   set a joystick axis (-1..1)
-  run <frames> | wait <seconds>        run frames (" + "{1}" + @" s each) or that much game time
+  run <frames> | wait <seconds>        run frames ({1} s each) or that much game time
   seed <n>                     seed Random, so a run repeats
   ui [filter]                  print texts, sliders, canvases and shown panels (names containing filter)
   anim <object>[#n]            print the animation the object plays (its animator's last trigger,
@@ -161,19 +161,19 @@ public class Host
 		Collider2D collider;
 		if (source != null) collider = source.GetComponent<Collider2D>() ?? source.AddComponent<Collider2D>();
 		else {
-			var temp = new GameObject(other) { tag = other };
-			collider = temp.AddComponent<Collider2D>();
-			UnityEngine.Object.Destroy(temp);
+			var sender = new GameObject(other) { tag = other };
+			collider = sender.AddComponent<Collider2D>();
+			UnityEngine.Object.Destroy(sender);
 		}
 		foreach (var c in go.GetComponents().OfType<MonoBehaviour>().ToList()) Engine.Call(c, "OnTriggerEnter2D", collider);
 	}
 
 	static void PrintAnimator(GameObject go)
 	{
-		var a = go.GetComponent<Animator>();
-		if (a == null) throw new ArgumentException(go.name + " has no animator");
-		Engine.Print(go.name + " at " + go.transform.position + ": last trigger " + (a.lastTrigger ?? "none") + "; "
-			+ string.Join(", ", a.parameters.Select(p => p.Key + "=" + p.Value)));
+		var animator = go.GetComponent<Animator>();
+		if (animator == null) throw new ArgumentException(go.name + " has no animator");
+		Engine.Print(go.name + " at " + go.transform.position + ": last trigger " + (animator.lastTrigger ?? "none") + "; "
+			+ string.Join(", ", animator.parameters.Select(p => p.Key + "=" + p.Value)));
 	}
 
 	static void PrintUI(string filter)
@@ -199,7 +199,7 @@ public class Host
 				lines.Add("slider " + name + ": " + s.value.ToString("0.##", CultureInfo.InvariantCulture) + " of " + s.minValue + ".." + s.maxValue);
 		}
 		foreach (var kind in new[] { "canvas", "shown", "text", "slider" })
-			foreach (var l in lines.Where(l => l.StartsWith(kind + " "))) Engine.Print(l);
+			foreach (var line in lines.Where(l => l.StartsWith(kind + " "))) Engine.Print(line);
 	}
 
 }

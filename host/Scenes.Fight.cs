@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// The fight: the story scene (mode 2) and the challenge scene Play_PvB_Fly (mode 1) hold the same

@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.Audio;
-using UnityEngine.UI;
 
 /// <summary>The game's first scene, the menu.</summary>
 public static partial class Scenes

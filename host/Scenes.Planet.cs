@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>The planet challenge: its menu, the planet run and the planet-boss run.</summary>
 public static partial class Scenes

@@ -48,7 +48,7 @@ public static partial class Scenes
 		// Locked fighters' portraits are grey; Set_Character_Unlocked whitens the unlocked ones.
 		foreach (var portrait in shop.selec_Character_Image) portrait.color = new Color(0.5f, 0.5f, 0.5f, 1);
 
-		for (int i = 0; i < 13; i++) Click(shop, browse[i], menu, shop.selec_Character_Button[i]);
+		for (int i = 0; i < browse.Length; i++) Click(shop, browse[i], menu, shop.selec_Character_Button[i]);
 		Click(shop, "Add_Selected_Character", menu, Off(shop.button_Character_Select_Unlock));
 		Click(shop, "Saiya_Level", menu, Off(shop.upgrades_character_Button));
 		var points = new[] { "Health", "Mana", "Dame", "Com_Bo" };
@@ -58,7 +58,7 @@ public static partial class Scenes
 			Click(shop, handler, menu);
 		// The milestone rewards start disabled, as the scene file has them; Resert_Got_Cheap enables one.
 		for (int i = 0; i < 4; i++) Click(shop, "Cheap_" + (i + 1), menu, Off(shop.cheap_Button[i]));
-		for (int i = 0; i < 6; i++) Click(shop, fusions[i], menu, shop.fusion_Character_Button[i]);
+		for (int i = 0; i < fusions.Length; i++) Click(shop, fusions[i], menu, shop.fusion_Character_Button[i]);
 		Click(shop, "Add_Fusion_Character", shop.button_Fusion_Object, Off(shop.fusion_Button));
 
 		// The store's packs (balls, dollars) and the ad offers: the host answers them "not paid".

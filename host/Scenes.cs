@@ -23,7 +23,7 @@ public static partial class Scenes
 	{
 		foreach (var m in typeof(Scenes).GetMethods(BindingFlags.Static | BindingFlags.NonPublic).Where(m => m.Name.StartsWith("Scene_"))) {
 			var build = (Action)m.CreateDelegate(typeof(Action));
-			Engine.scenes[m.Name.Substring(6)] = () => { clicks.Clear(); panels.Clear(); Main_Camera(); build(); };
+			Engine.scenes[m.Name.Substring("Scene_".Length)] = () => { clicks.Clear(); panels.Clear(); Main_Camera(); build(); };
 		}
 	}
 

@@ -178,11 +178,6 @@ namespace UnityEngine
 			catch (Exception ex) { Report(b, "coroutine", ex); return false; }
 		}
 
-		public static GameObject FindTag(string tag)
-		{
-			return Objects(true).FirstOrDefault(g => g.tag == tag);
-		}
-
 		static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
 
 		/// <summary>The named method of the component's class (private too), taking that many arguments (the rest optional).</summary>

@@ -115,8 +115,6 @@ namespace UnityEngine
 			Engine.Added(this);
 		}
 
-		public GameObject() : this("New Game Object") { }
-
 		public bool activeSelf { get { return active; } }
 
 		public bool activeInHierarchy
@@ -146,7 +144,7 @@ namespace UnityEngine
 			return c;
 		}
 
-		public static GameObject FindGameObjectWithTag(string tag) { return Engine.FindTag(tag); }
+		public static GameObject FindGameObjectWithTag(string tag) { return Engine.Objects(true).FirstOrDefault(g => g.tag == tag); }
 	}
 
 	public class Component : Object
@@ -193,8 +191,6 @@ namespace UnityEngine
 			}
 		}
 
-		public int childCount { get { return children.Count; } }
-		public Transform GetChild(int index) { return children[index]; }
 
 		Vector3 Scale { get { return _parent == null ? localScale : Vector3.Scale(_parent.Scale, localScale); } }
 

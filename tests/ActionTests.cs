@@ -1,9 +1,8 @@
 using System.Linq;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The fighter's actions in a story fight: move, combo, dash, defend, ki, skills, finisher, transform (jobs 19-26).</summary>
+/// <summary>The fighter's actions in a story fight: move, combo, dash, defend, ki, skills, finisher, transform.</summary>
 public class ActionTests : FightTest
 {
 	static int Ki { get { return int.Parse(Text("player_Power_Text").TrimEnd('%')); } }

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Challenge mode: modes, stage pages, the play button and chains of bosses in Play_PvB_Fly (jobs 35-38).</summary>
+/// <summary>Challenge mode: modes, stage pages, the play button and chains of bosses in Play_PvB_Fly.</summary>
 public class ChallengeTests : FightTest
 {
 	static Set_Chanllenger_Boss_Spawn Spawn { get { return Get<Set_Chanllenger_Boss_Spawn>("Main_Camera"); } }

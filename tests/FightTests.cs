@@ -1,4 +1,3 @@
-using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -6,7 +5,7 @@ using Xunit;
 /// <summary>What the fight tests share: starting a fight from the menu, and ending it.</summary>
 public abstract class FightTest : GameTest
 {
-	protected static Boss_Controller Boss { get { return Engine.FindTag("Boss").GetComponent<Boss_Controller>(); } }
+	protected static Boss_Controller Boss { get { return GameObject.FindGameObjectWithTag("Boss").GetComponent<Boss_Controller>(); } }
 	protected static PlayerController Player { get { return Get<PlayerController>("Player"); } }
 	protected static GameController Game { get { return Get<GameController>("GameController"); } }
 	protected static float BossHealth { get { return Get<Slider>("slider_Boss_Health").value; } }
@@ -34,7 +33,7 @@ public abstract class FightTest : GameTest
 	}
 }
 
-/// <summary>Story fights from the level buttons: start, set-up, round, win, loss, pause, ads, back to the menu (jobs 15-18, 27-34).</summary>
+/// <summary>Story fights from the level buttons: start, set-up, round, win, loss, pause, ads, back to the menu.</summary>
 public class FightTests : FightTest
 {
 	[Fact]

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The planet challenge: its menu, planet runs and planet-boss runs (jobs 39-43).</summary>
+/// <summary>The planet challenge: its menu, planet runs and planet-boss runs.</summary>
 public class PlanetTests : GameTest
 {
 	/// <summary>Runs until the hero stands at the target and the meter shows a hit (90+) or a miss (30-60), then strikes.</summary>

@@ -3,7 +3,7 @@ using UnityEngine.Audio;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The menu's upgrade shop, music, level pages and the points shop (jobs 1-14).</summary>
+/// <summary>The menu's upgrade shop, music, level pages and the points shop.</summary>
 public class ShopTests : GameTest
 {
 	static Upgrades_Shop Shop() { return Get<Upgrades_Shop>("Upgrades_Shop"); }
